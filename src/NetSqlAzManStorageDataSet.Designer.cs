@@ -98,21 +98,6 @@ namespace NetSqlAzMan.Tdo {
         private StoreUpdateDataTable tableStoreUpdate;
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
         
-        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
-            get {
-                return this._schemaSerializationMode;
-            }
-            set {
-                this._schemaSerializationMode = value;
-            }
-        }
-        
-        public new global::System.Data.DataTableCollection Tables {
-            get {
-                return base.Tables;
-            }
-        }
-        
         public new global::System.Data.DataRelationCollection Relations {
             get {
                 return base.Relations;

@@ -3,7 +3,6 @@ namespace NetSqlAzMan.Tdo.Entities
     using System;
     using System.Xml.Serialization;
     using System.ComponentModel;
-    using System.Web.UI;
     using global::Tdo.Common.Entities.Views;
     using global::Tdo.Common.Helper;
     using global::Tdo.Common.TdoTypes;

@@ -5,8 +5,8 @@ namespace NetSqlAzMan.Tdo.Programmability
 	using System.Data;
 	using System.Data.SqlClient;
 	using System.Data.SqlTypes;
-	using Tdo.Common.Helper;
-	using Tdo.Common.Programmability;
+	using global::Tdo.Common.Helper;
+	using global::Tdo.Common.Programmability;
 
 	/// <summary>
 	/// This type supports the .NET Framework infrastructure and is not intended to be used directly from your code. 

@@ -4,8 +4,8 @@ namespace NetSqlAzMan.Tdo.Programmability {
     using System.Data.SqlClient;
     using System.Data.SqlTypes;
     using System.Xml.Serialization;
-    using Tdo.Common.Helper;
-    using Tdo.Common.Programmability;
+    using global::Tdo.Common.Helper;
+    using global::Tdo.Common.Programmability;
     
     
     /// <summary>

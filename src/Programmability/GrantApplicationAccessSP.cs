@@ -6,10 +6,10 @@ namespace NetSqlAzMan.Tdo.Programmability
     using System.Data.Common;
     using System.Data.SqlClient;
     using System.Data.SqlTypes;
-    using Tdo.Common.DynamicCode;
-    using Tdo.Common.Programmability;
-    using Tdo.Common.Registry;
-    using Tdo.Common.Helper;
+    using global::Tdo.Common.DynamicCode;
+    using global::Tdo.Common.Programmability;
+    using global::Tdo.Common.Registry;
+    using global::Tdo.Common.Helper;
     /// <summary>
     /// The stored procedure : GrantApplicationAccess
     /// </summary>

@@ -7,9 +7,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 	using System.Data.SqlClient;
 	using System.Data.SqlTypes;
 	
-	using Tdo.Common.Helper;
-	using Tdo.Common.Factory;
-	using Tdo.Common.Programmability;
+	using global::Tdo.Common.Helper;
+	using global::Tdo.Common.Factory;
+	using global::Tdo.Common.Programmability;
 	
 	#endregion
 	

@@ -14,12 +14,12 @@ using Tdo.Common.Criteria.Restriction.Impl.IsNull;
 namespace NetSqlAzMan.Tdo.Entities
 {
 	/// <summary>
-	/// Create a typed view entity named StoregroupmembersviewView that represent the view [StoreGroupMembersView].
+	/// Create a typed view entity named StoreGroupMembersViewView that represent the view [StoreGroupMembersView].
 	/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]
 	[XmlRoot(Namespace = "http://netsqlazman.sourceforge.net/NetSqlAzMan/Tdo/StoregroupmembersviewView")]
-	public class StoregroupmembersviewView : TdoViewBase
+	public class StoreGroupMembersViewView : TdoViewBase
 	{
 		
 		#region Attributes
@@ -45,7 +45,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		/// <summary>
 		/// Sets the schema, view name and seven columns of a store group's member rows.
 		/// </summary>
-		public StoregroupmembersviewView()
+		public StoreGroupMembersViewView()
 		{
 			#region Schema Name
 			
@@ -108,7 +108,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		/// Chains to the default constructor so the columns are built before the helper is
 		/// attached.
 		/// </summary>
-		public StoregroupmembersviewView(global::Tdo.Common.Helper.ITdoHelper pTdoHelper) : this()
+		public StoreGroupMembersViewView(global::Tdo.Common.Helper.ITdoHelper pTdoHelper) : this()
 		{
 			TdoHelper = pTdoHelper;
 		}

@@ -14,12 +14,12 @@ using Tdo.Common.Criteria.Restriction.Impl.IsNull;
 namespace NetSqlAzMan.Tdo.Entities
 {
 	/// <summary>
-	/// Create a typed view entity named ItemshierarchyviewView that represent the view [ItemsHierarchyView].
+	/// Create a typed view entity named ItemsHierarchyViewView that represent the view [ItemsHierarchyView].
 	/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]
 	[XmlRoot(Namespace = "http://netsqlazman.sourceforge.net/NetSqlAzMan/Tdo/ItemshierarchyviewView")]
-	public class ItemshierarchyviewView : TdoViewBase
+	public class ItemsHierarchyViewView : TdoViewBase
 	{
 		
 		#region Attributes
@@ -52,7 +52,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		/// Sets the schema, view name and columns. Each row pairs an item with a member item, so
 		/// the same item fields repeat once per member.
 		/// </summary>
-		public ItemshierarchyviewView()
+		public ItemsHierarchyViewView()
 		{
 			#region Schema Name
 			
@@ -122,7 +122,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		/// <summary>
 		/// Chains to the default constructor so the columns exist before the helper is set.
 		/// </summary>
-		public ItemshierarchyviewView(global::Tdo.Common.Helper.ITdoHelper pTdoHelper) : this()
+		public ItemsHierarchyViewView(global::Tdo.Common.Helper.ITdoHelper pTdoHelper) : this()
 		{
 			TdoHelper = pTdoHelper;
 		}

@@ -1,0 +1,247 @@
+using System;
+using System.Data.Common;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+using Tdo.Common.TdoTypes;
+using Tdo.Common.Entities;
+using Tdo.Common.Programmability;
+using Tdo.Common.Query;
+using Tdo.Common.Where;
+using Tdo.Common.OrderBy;
+using Tdo.Common.Helper;
+
+namespace NetSqlAzMan.Tdo.Programmability
+{
+	/// <summary>
+	/// Typed row over the dbo.StoreGroups table function; it takes no parameters, so the
+	/// parameter array stays empty and AssignTableParameters passes an empty value list.
+	/// </summary>
+	[Serializable]
+	[XmlRoot(Namespace="http://netsqlazman.example/NetSqlAzMan/Tdo/StoreGroupsTF")]
+	public class StoreGroupsTF : TdoTableFunctionBase
+	{
+		#region Protected and private fields
+		
+		protected TdoInt32 fStoreGroupId;
+		
+		protected TdoInt32 fStoreId;
+		
+		protected TdoBinary fobjectSid;
+		
+		protected TdoString fName;
+		
+		protected TdoString fDescription;
+		
+		protected TdoString fLDapQuery;
+		
+		protected TdoByte fGroupType;
+		#endregion
+		
+		#region Constructors
+		
+		public StoreGroupsTF() 
+		{
+			TdoHelper = new TdoHelper();
+			
+			pSchemaName = "dbo";
+			pEntityName = "StoreGroups";
+
+			fStoreGroupId = new TdoInt32(false, false, 0, 1, "StoreGroupId", "StoreGroupId", -1, false, false, this);
+			fStoreId = new TdoInt32(false, false, 0, 1, "StoreId", "StoreId", -1, false, false, this);
+			fobjectSid = new TdoBinary(false, false, 0, 1, "objectSid", "objectSid", -1, false, false, this);
+			// Sizes follow the column widths: Name 255, Description 1024, LDapQuery 4000; -1 is
+			// passed for types with no length.
+			fName = new TdoString(false, false, 0, 1, "Name", "Name", 255, false, false, this);
+			fDescription = new TdoString(false, false, 0, 1, "Description", "Description", 1024, false, false, this);
+			// LDapQuery is the only column in this class built with true as its first constructor
+			// argument; every other column passes false there.
+			fLDapQuery = new TdoString(true, false, 0, 1, "LDapQuery", "LDapQuery", 4000, false, false, this);
+			fGroupType = new TdoByte(false, false, 0, 1, "GroupType", "GroupType", -1, false, false, this);
+			// Column order here sets the order of pTdoColumns, so keep it in step with the field
+			// list when adding or removing a column.
+			pTdoColumns = new ITdoColumn[]{fStoreGroupId, fStoreId, fobjectSid, fName, fDescription, fLDapQuery, fGroupType};
+			pTableParameters = new SqlParameter[]{ };
+		}
+		
+		/// <summary>
+		/// Runs the parameterless constructor first, so the default helper is made and then
+		/// replaced by the one given.
+		/// </summary>
+		public StoreGroupsTF(ITdoHelper pTdoHelper) : this()
+		{
+			TdoHelper = pTdoHelper;
+		}
+		#endregion
+		
+		#region Public Properties
+		
+		/// <summary>
+		/// StoreGroupId
+		/// </summary>
+		public virtual TdoInt32 StoreGroupId 
+        {
+            get { return fStoreGroupId; }
+            set { fStoreGroupId = value; }
+        }
+		[Browsable(true)]
+		[DisplayName("StoreGroupId")]
+		public virtual int StoreGroupId_Value 
+        {
+            get 
+            {
+            	System.Data.SqlTypes.SqlInt32 Retval = StoreGroupId.Value;
+				if (Retval.IsNull) return 0;
+				return StoreGroupId.Value.Value; 
+            }
+            set { StoreGroupId.Value = value; }
+        }
+		
+		/// <summary>
+		/// StoreId
+		/// </summary>
+		public virtual TdoInt32 StoreId 
+        {
+            get { return fStoreId; }
+            set { fStoreId = value; }
+        }
+		[Browsable(true)]
+		[DisplayName("StoreId")]
+		public virtual int StoreId_Value 
+        {
+            get 
+            {
+            	System.Data.SqlTypes.SqlInt32 Retval = StoreId.Value;
+				if (Retval.IsNull) return 0;
+				return StoreId.Value.Value; 
+            }
+            set { StoreId.Value = value; }
+        }
+		
+		/// <summary>
+		/// objectSid
+		/// </summary>
+		public virtual TdoBinary objectSid 
+        {
+            get { return fobjectSid; }
+            set { fobjectSid = value; }
+        }
+		[Browsable(true)]
+		[DisplayName("objectSid")]
+		public virtual byte[] objectSid_Value 
+        {
+            get 
+            {
+            	System.Data.SqlTypes.SqlBinary Retval = objectSid.Value;
+				// A null SID gives a new zero-length array on each read, never null, so callers
+				// can check Length without a null test.
+				if (Retval.IsNull) return new Byte[0];
+				return objectSid.Value.Value; 
+            }
+            set { objectSid.Value = value; }
+        }
+		
+		/// <summary>
+		/// Name
+		/// </summary>
+		public virtual TdoString Name 
+        {
+            get { return fName; }
+            set { fName = value; }
+        }
+		[Browsable(true)]
+		[DisplayName("Name")]
+		public virtual string Name_Value 
+        {
+            get 
+            {
+            	System.Data.SqlTypes.SqlString Retval = Name.Value;
+				if (Retval.IsNull) return string.Empty;
+				return Name.Value.Value; 
+            }
+            set { Name.Value = value; }
+        }
+		
+		/// <summary>
+		/// Description
+		/// </summary>
+		public virtual TdoString Description 
+        {
+            get { return fDescription; }
+            set { fDescription = value; }
+        }
+		[Browsable(true)]
+		[DisplayName("Description")]
+		public virtual string Description_Value 
+        {
+            get 
+            {
+            	System.Data.SqlTypes.SqlString Retval = Description.Value;
+				if (Retval.IsNull) return string.Empty;
+				return Description.Value.Value; 
+            }
+            set { Description.Value = value; }
+        }
+		
+		/// <summary>
+		/// LDapQuery
+		/// </summary>
+		public virtual TdoString LDapQuery 
+        {
+            get { return fLDapQuery; }
+            set { fLDapQuery = value; }
+        }
+		[Browsable(true)]
+		[DisplayName("LDapQuery")]
+		public virtual string LDapQuery_Value 
+        {
+            get 
+            {
+            	System.Data.SqlTypes.SqlString Retval = LDapQuery.Value;
+				// A null LDapQuery reads as an empty string, so an empty query and a missing one
+				// look alike here.
+				if (Retval.IsNull) return string.Empty;
+				return LDapQuery.Value.Value; 
+            }
+            set { LDapQuery.Value = value; }
+        }
+		
+		/// <summary>
+		/// GroupType
+		/// </summary>
+		public virtual TdoByte GroupType 
+        {
+            get { return fGroupType; }
+            set { fGroupType = value; }
+        }
+		[Browsable(true)]
+		[DisplayName("GroupType")]
+		public virtual byte GroupType_Value 
+        {
+            get 
+            {
+            	System.Data.SqlTypes.SqlByte Retval = GroupType.Value;
+				// A null GroupType reads as 0, the same as a stored 0.
+				if (Retval.IsNull) return 0;
+				return GroupType.Value.Value; 
+            }
+            set { GroupType.Value = value; }
+        }
+		#endregion
+
+		
+		#region Public Methods
+		
+		/// <summary>
+		/// Passes an empty value list because this function takes no parameters; a new parameter
+		/// needs a value added here in the same order as pTableParameters.
+		/// </summary>
+		public virtual void AssignTableParameters()
+		{
+			((ITdoTableFunction)this).AssignTableParameters(new INullable[]{});
+		}
+		#endregion
+	} /* StoreGroupsTF */
+}
