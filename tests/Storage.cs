@@ -18,5 +18,18 @@ namespace NetSqlAzMan.Tdo.Tests
 			helper.pStoreInsert.ExecuteNonQuery(Unique("store"), new SqlString("a store of the tests"));
 			return helper.pStoreInsert.pRETURN_VALUE.Value;
 		}
+
+		public static int NewApplication(TdoHelper helper, int storeId)
+		{
+			helper.pApplicationInsert.ExecuteNonQuery(storeId, Unique("application"), new SqlString("an application of the tests"));
+			return helper.pApplicationInsert.pRETURN_VALUE.Value;
+		}
+
+		/// <summary>An item of the given type: 0 role, 1 task, 2 operation.</summary>
+		public static int NewItem(TdoHelper helper, int applicationId, byte itemType)
+		{
+			helper.pItemInsert.ExecuteNonQuery(Unique("item"), new SqlString("an item of the tests"), itemType, SqlInt32.Null, applicationId);
+			return helper.pItemInsert.pRETURN_VALUE.Value;
+		}
 	}
 }

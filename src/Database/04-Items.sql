@@ -1,0 +1,24 @@
+-- Items (roles, tasks and operations), their attributes, the items hierarchy and business rules,
+-- written as 02-Stores.sql says.
+
+CREATE FUNCTION dbo."ItemInsert"("Name" varchar, "Description" varchar, "ItemType" smallint, "BizRuleId" integer, "ApplicationId" integer) RETURNS integer
+LANGUAGE sql AS $$
+	INSERT INTO dbo."ItemsTable" ("Name", "Description", "ItemType", "BizRuleId", "ApplicationId") VALUES ($1, $2, $3, $4, $5) RETURNING "ItemId"
+$$;
+
+CREATE FUNCTION dbo."ItemUpdate"("Name" varchar, "Description" varchar, "ItemType" smallint, "Original_ItemId" integer, "ApplicationId" integer) RETURNS integer
+LANGUAGE sql AS $$
+	UPDATE dbo."ItemsTable" SET "Name" = $1, "Description" = $2, "ItemType" = $3 WHERE "ItemId" = $4 AND "ApplicationId" = $5;
+	SELECT 0
+$$;
+
+CREATE FUNCTION dbo."ItemDelete"("ItemId" integer, "ApplicationId" integer) RETURNS integer
+LANGUAGE sql AS $$
+	DELETE FROM dbo."ItemsTable" WHERE "ItemId" = $1 AND "ApplicationId" = $2;
+	SELECT 0
+$$;
+
+CREATE FUNCTION dbo."Items"() RETURNS TABLE ("ItemId" integer, "ApplicationId" integer, "Name" varchar, "Description" varchar, "ItemType" smallint, "BizRuleId" integer)
+LANGUAGE sql STABLE AS $$
+	SELECT "ItemId", "ApplicationId", "Name", "Description", "ItemType", "BizRuleId" FROM dbo."ItemsTable"
+$$;
