@@ -22,3 +22,17 @@ CREATE FUNCTION dbo."Items"() RETURNS TABLE ("ItemId" integer, "ApplicationId" i
 LANGUAGE sql STABLE AS $$
 	SELECT "ItemId", "ApplicationId", "Name", "Description", "ItemType", "BizRuleId" FROM dbo."ItemsTable"
 $$;
+
+CREATE FUNCTION dbo."ItemsHierarchyInsert"("ItemId" integer, "MemberOfItemId" integer, "ApplicationId" integer) RETURNS integer
+LANGUAGE sql AS $$
+	INSERT INTO dbo."ItemsHierarchyTable" ("ItemId", "MemberOfItemId")
+	SELECT $1, $2 WHERE (SELECT count(*) FROM dbo."ItemsTable" WHERE "ItemId" IN ($1, $2) AND "ApplicationId" = $3) = 2;
+	SELECT 0
+$$;
+
+CREATE FUNCTION dbo."ItemsHierarchyDelete"("ItemId" integer, "MemberOfItemId" integer, "ApplicationId" integer) RETURNS integer
+LANGUAGE sql AS $$
+	DELETE FROM dbo."ItemsHierarchyTable" h USING dbo."ItemsTable" i
+	WHERE h."ItemId" = $1 AND h."MemberOfItemId" = $2 AND i."ItemId" = h."ItemId" AND i."ApplicationId" = $3;
+	SELECT 0
+$$;
