@@ -126,8 +126,6 @@ namespace Tdo.Common
 						break;
 				}
 			}
-			if (target.MinPoolSize > target.MaxPoolSize)
-				throw new ArgumentException("Min Pool Size is greater than Max Pool Size.");
 			target.Host = hosts;
 			return target.ConnectionString;
 		}
