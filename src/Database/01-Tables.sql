@@ -139,7 +139,7 @@ CREATE TABLE dbo."AuthorizationAttributesTable" (
 
 CREATE TABLE dbo."Log" (
 	"LogId" serial PRIMARY KEY,
-	"LogTime" timestamp NOT NULL,
+	"LogTime" timestamp,
 	"Message" varchar(4000)
 );
 
