@@ -194,6 +194,19 @@ public partial class NetSqlAzManStorageDataSet : DataSet {
     }
     
     [DebuggerNonUserCode()]
+    public static System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(System.Xml.Schema.XmlSchemaSet xs) {
+        NetSqlAzManStorageDataSet ds = new NetSqlAzManStorageDataSet();
+        System.Xml.Schema.XmlSchemaComplexType type = new System.Xml.Schema.XmlSchemaComplexType();
+        System.Xml.Schema.XmlSchemaSequence sequence = new System.Xml.Schema.XmlSchemaSequence();
+        System.Xml.Schema.XmlSchemaAny any = new System.Xml.Schema.XmlSchemaAny();
+        any.Namespace = ds.Namespace;
+        sequence.Items.Add(any);
+        type.Particle = sequence;
+        xs.Add(ds.GetSchemaSerializable());
+        return type;
+    }
+    
+    [DebuggerNonUserCode()]
     private void SchemaChanged(object sender, CollectionChangeEventArgs e) {
         if ((e.Action == CollectionChangeAction.Remove)) {
             this.InitVars();
