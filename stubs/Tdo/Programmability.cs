@@ -62,7 +62,8 @@ namespace Tdo.Common.Programmability
 	/// input and in/out parameters by name. Of what comes back, a column named after the
 	/// procedure or RETURN_VALUE is the return value (0 where there is none), a column named after
 	/// an output or in/out parameter is written back into it from the first row, and the other
-	/// columns are the rows the procedure returns.
+	/// columns are the rows the procedure returns (a first row that is null in all of them only
+	/// carried those values, and is none of the rows).
 	/// </summary>
 	[Serializable]
 	public abstract class TdoStoredProcedureBase : ITdoStoredProcedure
@@ -192,6 +193,8 @@ namespace Tdo.Common.Programmability
 				}
 				if (result.Columns.Count == 0)
 					result.Rows.Clear();
+				else if (first != null && Array.TrueForAll(first.ItemArray, value => value == DBNull.Value))
+					result.Rows.Remove(first);
 				result.AcceptChanges();
 				return result;
 			}
