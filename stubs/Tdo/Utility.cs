@@ -155,13 +155,11 @@ namespace Tdo.Common
 			switch (type)
 			{
 				case SqlDbType.Int: return NpgsqlDbType.Integer;
-				case SqlDbType.BigInt: return NpgsqlDbType.Bigint;
-				case SqlDbType.SmallInt: case SqlDbType.TinyInt: return NpgsqlDbType.Smallint;
+				case SqlDbType.TinyInt: return NpgsqlDbType.Smallint;
 				case SqlDbType.Bit: return NpgsqlDbType.Boolean;
-				case SqlDbType.VarBinary: case SqlDbType.Binary: case SqlDbType.Image: case SqlDbType.Timestamp: return NpgsqlDbType.Bytea;
-				case SqlDbType.DateTime: case SqlDbType.SmallDateTime: case SqlDbType.DateTime2: return NpgsqlDbType.Timestamp;
-				case SqlDbType.UniqueIdentifier: return NpgsqlDbType.Uuid;
-				case SqlDbType.Text: case SqlDbType.NText: return NpgsqlDbType.Text;
+				case SqlDbType.VarBinary: case SqlDbType.Image: return NpgsqlDbType.Bytea;
+				case SqlDbType.DateTime: return NpgsqlDbType.Timestamp;
+				case SqlDbType.Text: return NpgsqlDbType.Text;
 				default: return NpgsqlDbType.Varchar;
 			}
 		}
@@ -195,9 +193,6 @@ namespace Tdo.Common
 				if (value is SqlByte) return (short)((SqlByte)value).Value;
 				if (value is SqlBinary) return ((SqlBinary)value).Value;
 				if (value is SqlDateTime) return ((SqlDateTime)value).Value;
-				if (value is SqlInt16) return ((SqlInt16)value).Value;
-				if (value is SqlInt64) return ((SqlInt64)value).Value;
-				if (value is SqlGuid) return ((SqlGuid)value).Value;
 			}
 			if (value is byte)
 				return (short)(byte)value;
@@ -212,12 +207,9 @@ namespace Tdo.Common
 			{
 				case SqlDbType.Int: return isNull ? SqlInt32.Null : new SqlInt32(Convert.ToInt32(value, CultureInfo.InvariantCulture));
 				case SqlDbType.TinyInt: return isNull ? SqlByte.Null : new SqlByte(Convert.ToByte(value, CultureInfo.InvariantCulture));
-				case SqlDbType.SmallInt: return isNull ? SqlInt16.Null : new SqlInt16(Convert.ToInt16(value, CultureInfo.InvariantCulture));
-				case SqlDbType.BigInt: return isNull ? SqlInt64.Null : new SqlInt64(Convert.ToInt64(value, CultureInfo.InvariantCulture));
 				case SqlDbType.Bit: return isNull ? SqlBoolean.Null : new SqlBoolean(Convert.ToBoolean(value, CultureInfo.InvariantCulture));
-				case SqlDbType.VarBinary: case SqlDbType.Binary: case SqlDbType.Image: case SqlDbType.Timestamp: return isNull ? SqlBinary.Null : new SqlBinary((byte[])value);
-				case SqlDbType.DateTime: case SqlDbType.SmallDateTime: case SqlDbType.DateTime2: return isNull ? SqlDateTime.Null : new SqlDateTime(Convert.ToDateTime(value, CultureInfo.InvariantCulture));
-				case SqlDbType.UniqueIdentifier: return isNull ? SqlGuid.Null : new SqlGuid((Guid)value);
+				case SqlDbType.VarBinary: case SqlDbType.Image: return isNull ? SqlBinary.Null : new SqlBinary((byte[])value);
+				case SqlDbType.DateTime: return isNull ? SqlDateTime.Null : new SqlDateTime(Convert.ToDateTime(value, CultureInfo.InvariantCulture));
 				default: return isNull ? SqlString.Null : new SqlString(Convert.ToString(value, CultureInfo.InvariantCulture));
 			}
 		}
