@@ -121,9 +121,6 @@ namespace Tdo.Common
 					case "enlist":
 						target.Enlist = bool.Parse(value);
 						break;
-					case "connecttimeout": case "connectiontimeout": case "timeout":
-						target.Timeout = int.Parse(value, CultureInfo.InvariantCulture);
-						break;
 				}
 			}
 			target.Host = hosts;
@@ -194,8 +191,6 @@ namespace Tdo.Common
 				if (value is SqlBinary) return ((SqlBinary)value).Value;
 				if (value is SqlDateTime) return ((SqlDateTime)value).Value;
 			}
-			if (value is byte)
-				return (short)(byte)value;
 			return value;
 		}
 
