@@ -207,6 +207,14 @@ public partial class NetSqlAzManStorageDataSet : DataSet {
     }
     
     [DebuggerNonUserCode()]
+    public override DataSet Clone() {
+        NetSqlAzManStorageDataSet cln = ((NetSqlAzManStorageDataSet)(base.Clone()));
+        cln.InitVars();
+        cln.SchemaSerializationMode = this.SchemaSerializationMode;
+        return cln;
+    }
+    
+    [DebuggerNonUserCode()]
     private void SchemaChanged(object sender, CollectionChangeEventArgs e) {
         if ((e.Action == CollectionChangeAction.Remove)) {
             this.InitVars();

@@ -118,6 +118,29 @@ namespace NetSqlAzMan.Tdo.Tests
 		}
 
 		[Fact]
+		public void CopyAndGetChangesGiveTheirRowsThroughTheTypedTables()
+		{
+			var log = new TdoHelper().tLog;
+			string name = Storage.Unique("log");
+			log.Insert(new DateTime(2024, 5, 6), name);
+			NetSqlAzManStorageDataSet data = new NetSqlAzManStorageDataSet();
+			data.Merge(log.SelectByPK(log.LogId_Value));
+			data.AcceptChanges();
+			data.Log.Rows.Add(-1, new DateTime(2024, 5, 7), name + "b");
+
+			NetSqlAzManStorageDataSet changes = (NetSqlAzManStorageDataSet)data.GetChanges();
+			NetSqlAzManStorageDataSet copy = (NetSqlAzManStorageDataSet)data.Copy();
+
+			Assert.Same(changes.Tables["Log"], changes.Log);
+			Assert.Same(changes.Tables["Settings"], changes.Settings);
+			Assert.Equal(name + "b", changes.Log.Rows.Cast<DataRow>().Single()["Message"]);
+			Assert.Same(copy.Tables["Log"], copy.Log);
+			Assert.Same(copy.Tables["ApplicationPermissionsTable"], copy.ApplicationPermissionsTable);
+			Assert.Equal(new[] { name, name + "b" }, copy.Log.Rows.Cast<DataRow>().Select(row => (string)row["Message"]));
+			Assert.Equal(data.SchemaSerializationMode, copy.SchemaSerializationMode);
+		}
+
+		[Fact]
 		public void ATableAbsentFromTheXmlIsSkippedAndTheOthersReadBackTyped()
 		{
 			TdoHelper helper = new TdoHelper();
