@@ -126,6 +126,7 @@ namespace NetSqlAzMan.Tdo.Tests
 			NetSqlAzManStorageDataSet data = new NetSqlAzManStorageDataSet();
 			data.Merge(log.SelectByPK(log.LogId_Value));
 			data.AcceptChanges();
+			data.SchemaSerializationMode = SchemaSerializationMode.ExcludeSchema;
 			data.Log.Rows.Add(-1, new DateTime(2024, 5, 7), name + "b");
 
 			NetSqlAzManStorageDataSet changes = (NetSqlAzManStorageDataSet)data.GetChanges();
@@ -137,7 +138,7 @@ namespace NetSqlAzMan.Tdo.Tests
 			Assert.Same(copy.Tables["Log"], copy.Log);
 			Assert.Same(copy.Tables["ApplicationPermissionsTable"], copy.ApplicationPermissionsTable);
 			Assert.Equal(new[] { name, name + "b" }, copy.Log.Rows.Cast<DataRow>().Select(row => (string)row["Message"]));
-			Assert.Equal(data.SchemaSerializationMode, copy.SchemaSerializationMode);
+			Assert.Equal(SchemaSerializationMode.ExcludeSchema, copy.SchemaSerializationMode);
 		}
 
 		[Fact]
