@@ -158,9 +158,9 @@ public class ItemsHierarchyTable
     }
     
     [DataObjectMethod(DataObjectMethodType.Update, true)]
-    public virtual int UpdateForDataObject(Int32 original_ItemId, Int32 original_MemberOfItemId)
+    public virtual int UpdateForDataObject(Int32 original_ItemId, Int32 original_MemberOfItemId, Int32 ItemId, Int32 MemberOfItemId)
     {
-        return Update(new SqlInt32(original_ItemId), new SqlInt32(original_MemberOfItemId), Clause.Where(this.ItemId == original_ItemId & this.MemberOfItemId == original_MemberOfItemId));
+        return Update(new SqlInt32(ItemId), new SqlInt32(MemberOfItemId), Clause.Where(this.ItemId == original_ItemId & this.MemberOfItemId == original_MemberOfItemId));
     }
     
     [DataObjectMethod(DataObjectMethodType.Delete, true)]
