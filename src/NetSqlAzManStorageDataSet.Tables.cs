@@ -673,13 +673,13 @@ public partial class NetSqlAzManStorageDataSet : DataSet {
         
         private DataColumn columnValidTo;
         
-        private AuthorizationViewRowChangeEventHandler gh;
+        private AuthorizationViewRowChangeEventHandler authorizationViewRowChangingHandler;
         
-        private AuthorizationViewRowChangeEventHandler gi;
+        private AuthorizationViewRowChangeEventHandler authorizationViewRowChangedHandler;
         
-        private AuthorizationViewRowChangeEventHandler gj;
+        private AuthorizationViewRowChangeEventHandler authorizationViewRowDeletingHandler;
         
-        private AuthorizationViewRowChangeEventHandler gk;
+        private AuthorizationViewRowChangeEventHandler authorizationViewRowDeletedHandler;
         
         [DebuggerNonUserCode()]
         public AuthorizationViewDataTable() {

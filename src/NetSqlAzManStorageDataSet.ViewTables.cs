@@ -16,37 +16,37 @@ public partial class NetSqlAzManStorageDataSet : DataSet {
 
         public event AuthorizationViewRowChangeEventHandler AuthorizationViewRowChanging {
             add {
-                this.gh += value;
+                this.authorizationViewRowChangingHandler += value;
             }
             remove {
-                this.gh -= value;
+                this.authorizationViewRowChangingHandler -= value;
             }
         }
 
         public event AuthorizationViewRowChangeEventHandler AuthorizationViewRowChanged {
             add {
-                this.gi += value;
+                this.authorizationViewRowChangedHandler += value;
             }
             remove {
-                this.gi -= value;
+                this.authorizationViewRowChangedHandler -= value;
             }
         }
 
         public event AuthorizationViewRowChangeEventHandler AuthorizationViewRowDeleting {
             add {
-                this.gj += value;
+                this.authorizationViewRowDeletingHandler += value;
             }
             remove {
-                this.gj -= value;
+                this.authorizationViewRowDeletingHandler -= value;
             }
         }
 
         public event AuthorizationViewRowChangeEventHandler AuthorizationViewRowDeleted {
             add {
-                this.gk += value;
+                this.authorizationViewRowDeletedHandler += value;
             }
             remove {
-                this.gk -= value;
+                this.authorizationViewRowDeletedHandler -= value;
             }
         }
         
@@ -161,32 +161,32 @@ public partial class NetSqlAzManStorageDataSet : DataSet {
         [DebuggerNonUserCode()]
         protected override void OnRowChanged(DataRowChangeEventArgs e) {
             base.OnRowChanged(e);
-            if ((this.gi != null)) {
-                this.gi(this, new AuthorizationViewRowChangeEvent(((AuthorizationViewRow)(e.Row)), e.Action));
+            if ((this.authorizationViewRowChangedHandler != null)) {
+                this.authorizationViewRowChangedHandler(this, new AuthorizationViewRowChangeEvent(((AuthorizationViewRow)(e.Row)), e.Action));
             }
         }
         
         [DebuggerNonUserCode()]
         protected override void OnRowChanging(DataRowChangeEventArgs e) {
             base.OnRowChanging(e);
-            if ((this.gh != null)) {
-                this.gh(this, new AuthorizationViewRowChangeEvent(((AuthorizationViewRow)(e.Row)), e.Action));
+            if ((this.authorizationViewRowChangingHandler != null)) {
+                this.authorizationViewRowChangingHandler(this, new AuthorizationViewRowChangeEvent(((AuthorizationViewRow)(e.Row)), e.Action));
             }
         }
         
         [DebuggerNonUserCode()]
         protected override void OnRowDeleted(DataRowChangeEventArgs e) {
             base.OnRowDeleted(e);
-            if ((this.gk != null)) {
-                this.gk(this, new AuthorizationViewRowChangeEvent(((AuthorizationViewRow)(e.Row)), e.Action));
+            if ((this.authorizationViewRowDeletedHandler != null)) {
+                this.authorizationViewRowDeletedHandler(this, new AuthorizationViewRowChangeEvent(((AuthorizationViewRow)(e.Row)), e.Action));
             }
         }
         
         [DebuggerNonUserCode()]
         protected override void OnRowDeleting(DataRowChangeEventArgs e) {
             base.OnRowDeleting(e);
-            if ((this.gj != null)) {
-                this.gj(this, new AuthorizationViewRowChangeEvent(((AuthorizationViewRow)(e.Row)), e.Action));
+            if ((this.authorizationViewRowDeletingHandler != null)) {
+                this.authorizationViewRowDeletingHandler(this, new AuthorizationViewRowChangeEvent(((AuthorizationViewRow)(e.Row)), e.Action));
             }
         }
         
@@ -523,13 +523,13 @@ public partial class NetSqlAzManStorageDataSet : DataSet {
 
         private DataColumn columnDBUserName;
 
-        private DatabaseUsersRowChangeEventHandler gp;
+        private DatabaseUsersRowChangeEventHandler databaseUsersRowChangingHandler;
 
-        private DatabaseUsersRowChangeEventHandler gq;
+        private DatabaseUsersRowChangeEventHandler databaseUsersRowChangedHandler;
 
-        private DatabaseUsersRowChangeEventHandler gr;
+        private DatabaseUsersRowChangeEventHandler databaseUsersRowDeletingHandler;
 
-        private DatabaseUsersRowChangeEventHandler gs;
+        private DatabaseUsersRowChangeEventHandler databaseUsersRowDeletedHandler;
         
         [DebuggerNonUserCode()]
         public DatabaseUsersDataTable() {
@@ -592,28 +592,28 @@ public partial class NetSqlAzManStorageDataSet : DataSet {
 
         public event DatabaseUsersRowChangeEventHandler DatabaseUsersRowChanging {
             add {
-                this.gp += value;
+                this.databaseUsersRowChangingHandler += value;
             }
             remove {
-                this.gp -= value;
+                this.databaseUsersRowChangingHandler -= value;
             }
         }
 
         public event DatabaseUsersRowChangeEventHandler DatabaseUsersRowChanged {
             add {
-                this.gq += value;
+                this.databaseUsersRowChangedHandler += value;
             }
             remove {
-                this.gq -= value;
+                this.databaseUsersRowChangedHandler -= value;
             }
         }
 
         public event DatabaseUsersRowChangeEventHandler DatabaseUsersRowDeleting {
             add {
-                this.gr += value;
+                this.databaseUsersRowDeletingHandler += value;
             }
             remove {
-                this.gr -= value;
+                this.databaseUsersRowDeletingHandler -= value;
             }
         }
     }
