@@ -31,35 +31,35 @@ namespace NetSqlAzMan.Tdo.Tests
 			DateTime time = new DateTime(2024, 5, 6, 7, 8, 9);
 			NetSqlAzManStorageDataSet data = new NetSqlAzManStorageDataSet();
 
-			var application = helper.tApplicationPermissionsTable;
-			Assert.Equal(1, application.Insert(applicationId, name, false, 1));
-			int applicationPermissionId = application.ApplicationPermissionId_Value;
-			Assert.Equal(1, application.Update(applicationId, name, true, 2, Clause.Where(application.ApplicationPermissionId == applicationPermissionId)));
-			Assert.True(application.SelectApplicationPermissionsTable(Clause.Where(application.ApplicationPermissionId == applicationPermissionId)).Single().IsSqlRole_Value);
-			Assert.Equal(1, application.InsertForDataObject(applicationId, name + "b", false, 3));
-			int secondApplicationPermissionId = application.ApplicationPermissionId_Value;
-			Assert.Equal(1, application.UpdateForDataObject(secondApplicationPermissionId, applicationId, name + "c", true, 4));
-			Assert.Equal(name + "c", application.SelectByPK(secondApplicationPermissionId).Rows.Cast<DataRow>().Single()["SqlUserOrRole"]);
-			Assert.Equal(1, application.DeleteByPK(secondApplicationPermissionId));
-			NetSqlAzManStorageDataSet.ApplicationPermissionsTableDataTable applications = application.Fill();
-			Assert.Equal((byte)2, applications.Rows.Find(applicationPermissionId)["NetSqlAzManFixedServerRole"]);
-			Assert.Null(applications.Rows.Find(secondApplicationPermissionId));
-			data.Merge(application.SelectByPK(applicationPermissionId));
+			var applicationPermissions = helper.tApplicationPermissionsTable;
+			Assert.Equal(1, applicationPermissions.Insert(applicationId, name, false, 1));
+			int applicationPermissionId = applicationPermissions.ApplicationPermissionId_Value;
+			Assert.Equal(1, applicationPermissions.Update(applicationId, name, true, 2, Clause.Where(applicationPermissions.ApplicationPermissionId == applicationPermissionId)));
+			Assert.True(applicationPermissions.SelectApplicationPermissionsTable(Clause.Where(applicationPermissions.ApplicationPermissionId == applicationPermissionId)).Single().IsSqlRole_Value);
+			Assert.Equal(1, applicationPermissions.InsertForDataObject(applicationId, name + "b", false, 3));
+			int secondApplicationPermissionId = applicationPermissions.ApplicationPermissionId_Value;
+			Assert.Equal(1, applicationPermissions.UpdateForDataObject(secondApplicationPermissionId, applicationId, name + "c", true, 4));
+			Assert.Equal(name + "c", applicationPermissions.SelectByPK(secondApplicationPermissionId).Rows.Cast<DataRow>().Single()["SqlUserOrRole"]);
+			Assert.Equal(1, applicationPermissions.DeleteByPK(secondApplicationPermissionId));
+			NetSqlAzManStorageDataSet.ApplicationPermissionsTableDataTable applicationPermissionRows = applicationPermissions.Fill();
+			Assert.Equal((byte)2, applicationPermissionRows.Rows.Find(applicationPermissionId)["NetSqlAzManFixedServerRole"]);
+			Assert.Null(applicationPermissionRows.Rows.Find(secondApplicationPermissionId));
+			data.Merge(applicationPermissions.SelectByPK(applicationPermissionId));
 
-			var store = helper.tStorePermissionsTable;
-			Assert.Equal(1, store.Insert(storeId, name, false, 1));
-			int storePermissionId = store.StorePermissionId_Value;
-			Assert.Equal(1, store.Update(storeId, name, true, 2, Clause.Where(store.StorePermissionId == storePermissionId)));
-			Assert.True(store.SelectStorePermissionsTable(Clause.Where(store.StorePermissionId == storePermissionId)).Single().IsSqlRole_Value);
-			Assert.Equal(1, store.InsertForDataObject(storeId, name + "b", false, 3));
-			int secondStorePermissionId = store.StorePermissionId_Value;
-			Assert.Equal(1, store.UpdateForDataObject(secondStorePermissionId, storeId, name + "c", true, 4));
-			Assert.Equal(name + "c", store.SelectByPK(secondStorePermissionId).Rows.Cast<DataRow>().Single()["SqlUserOrRole"]);
-			Assert.Equal(1, store.DeleteByPK(secondStorePermissionId));
-			NetSqlAzManStorageDataSet.StorePermissionsTableDataTable stores = store.Fill();
-			Assert.Equal((byte)2, stores.Rows.Find(storePermissionId)["NetSqlAzManFixedServerRole"]);
-			Assert.Null(stores.Rows.Find(secondStorePermissionId));
-			data.Merge(store.SelectByPK(storePermissionId));
+			var storePermissions = helper.tStorePermissionsTable;
+			Assert.Equal(1, storePermissions.Insert(storeId, name, false, 1));
+			int storePermissionId = storePermissions.StorePermissionId_Value;
+			Assert.Equal(1, storePermissions.Update(storeId, name, true, 2, Clause.Where(storePermissions.StorePermissionId == storePermissionId)));
+			Assert.True(storePermissions.SelectStorePermissionsTable(Clause.Where(storePermissions.StorePermissionId == storePermissionId)).Single().IsSqlRole_Value);
+			Assert.Equal(1, storePermissions.InsertForDataObject(storeId, name + "b", false, 3));
+			int secondStorePermissionId = storePermissions.StorePermissionId_Value;
+			Assert.Equal(1, storePermissions.UpdateForDataObject(secondStorePermissionId, storeId, name + "c", true, 4));
+			Assert.Equal(name + "c", storePermissions.SelectByPK(secondStorePermissionId).Rows.Cast<DataRow>().Single()["SqlUserOrRole"]);
+			Assert.Equal(1, storePermissions.DeleteByPK(secondStorePermissionId));
+			NetSqlAzManStorageDataSet.StorePermissionsTableDataTable storePermissionRows = storePermissions.Fill();
+			Assert.Equal((byte)2, storePermissionRows.Rows.Find(storePermissionId)["NetSqlAzManFixedServerRole"]);
+			Assert.Null(storePermissionRows.Rows.Find(secondStorePermissionId));
+			data.Merge(storePermissions.SelectByPK(storePermissionId));
 
 			var log = helper.tLog;
 			Assert.Equal(1, log.Insert(time, name));
@@ -93,8 +93,8 @@ namespace NetSqlAzMan.Tdo.Tests
 
 			NetSqlAzManStorageDataSet back = WrittenAndReadBack(data);
 
-			Assert.Equal(applications.Rows.Find(applicationPermissionId).ItemArray, back.ApplicationPermissionsTable.Rows.Cast<DataRow>().Single().ItemArray);
-			Assert.Equal(stores.Rows.Find(storePermissionId).ItemArray, back.StorePermissionsTable.Rows.Cast<DataRow>().Single().ItemArray);
+			Assert.Equal(applicationPermissionRows.Rows.Find(applicationPermissionId).ItemArray, back.ApplicationPermissionsTable.Rows.Cast<DataRow>().Single().ItemArray);
+			Assert.Equal(storePermissionRows.Rows.Find(storePermissionId).ItemArray, back.StorePermissionsTable.Rows.Cast<DataRow>().Single().ItemArray);
 			Assert.Equal(logs.Rows.Find(logId).ItemArray, back.Log.Rows.Cast<DataRow>().Single().ItemArray);
 			Assert.Equal(settingRows.Rows.Find(name).ItemArray, back.Settings.Rows.Cast<DataRow>().Single().ItemArray);
 		}
