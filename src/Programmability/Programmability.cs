@@ -66,7 +66,7 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// <summary>
 		/// NetSqlAzMan.Tdo.Programmability.ItemUpdateSP constructor.
 		/// </summary>
-		/// <param tdoName="pTdoHelper">Valid ITdoHelper object.</param>	
+		/// <param name="pTdoHelper">Valid ITdoHelper object.</param>	
 		public ItemUpdateSP(ITdoHelper pTdoHelper) 
 			: this()
 		{
@@ -153,11 +153,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// these values to the Value property of the relevant
 		/// SqlParameter object.
 		/// </summary>
-		/// <param tdoName="NameValue">SqlString</param>
-		/// <param tdoName="DescriptionValue">SqlString</param>
-		/// <param tdoName="ItemTypeValue">SqlByte</param>
-		/// <param tdoName="Original_ItemIdValue">SqlInt32</param>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
+		/// <param name="NameValue">SqlString</param>
+		/// <param name="DescriptionValue">SqlString</param>
+		/// <param name="ItemTypeValue">SqlByte</param>
+		/// <param name="Original_ItemIdValue">SqlInt32</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
 		public virtual void AssignParameterValues(
 			SqlString NameValue
 			, SqlString DescriptionValue
@@ -186,11 +186,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>An Int32 representing the number of rows affected by the query.</returns>
-		/// <param tdoName="NameValue">SqlString</param>
-		/// <param tdoName="DescriptionValue">SqlString</param>
-		/// <param tdoName="ItemTypeValue">SqlByte</param>
-		/// <param tdoName="Original_ItemIdValue">SqlInt32</param>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
+		/// <param name="NameValue">SqlString</param>
+		/// <param name="DescriptionValue">SqlString</param>
+		/// <param name="ItemTypeValue">SqlByte</param>
+		/// <param name="Original_ItemIdValue">SqlInt32</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
 		public virtual int ExecuteNonQuery(
 			SqlString NameValue
 			, SqlString DescriptionValue
@@ -219,11 +219,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>The first column of the first row in the resultset.</returns>
-		/// <param tdoName="NameValue">SqlString</param>
-		/// <param tdoName="DescriptionValue">SqlString</param>
-		/// <param tdoName="ItemTypeValue">SqlByte</param>
-		/// <param tdoName="Original_ItemIdValue">SqlInt32</param>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
+		/// <param name="NameValue">SqlString</param>
+		/// <param name="DescriptionValue">SqlString</param>
+		/// <param name="ItemTypeValue">SqlByte</param>
+		/// <param name="Original_ItemIdValue">SqlInt32</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
 		public virtual Object ExecuteScalar(
 			SqlString NameValue
 			, SqlString DescriptionValue
@@ -252,11 +252,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>DataSet</returns>
-		/// <param tdoName="NameValue">SqlString</param>
-		/// <param tdoName="DescriptionValue">SqlString</param>
-		/// <param tdoName="ItemTypeValue">SqlByte</param>
-		/// <param tdoName="Original_ItemIdValue">SqlInt32</param>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
+		/// <param name="NameValue">SqlString</param>
+		/// <param name="DescriptionValue">SqlString</param>
+		/// <param name="ItemTypeValue">SqlByte</param>
+		/// <param name="Original_ItemIdValue">SqlInt32</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
 		public virtual DataSet FillDataSet(
 			SqlString NameValue
 			, SqlString DescriptionValue
@@ -283,11 +283,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>DataTable</returns>
-		/// <param tdoName="NameValue">SqlString</param>
-		/// <param tdoName="DescriptionValue">SqlString</param>
-		/// <param tdoName="ItemTypeValue">SqlByte</param>
-		/// <param tdoName="Original_ItemIdValue">SqlInt32</param>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
+		/// <param name="NameValue">SqlString</param>
+		/// <param name="DescriptionValue">SqlString</param>
+		/// <param name="ItemTypeValue">SqlByte</param>
+		/// <param name="Original_ItemIdValue">SqlInt32</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
 		public virtual DataTable FillDataTable(
 			SqlString NameValue
 			, SqlString DescriptionValue
@@ -353,7 +353,7 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// <summary>
 		/// NetSqlAzMan.Tdo.Programmability.ReloadBizRuleSP constructor.
 		/// </summary>
-		/// <param tdoName="pTdoHelper">Valid ITdoHelper object.</param>	
+		/// <param name="pTdoHelper">Valid ITdoHelper object.</param>	
 		public ReloadBizRuleSP(ITdoHelper pTdoHelper) 
 			: this()
 		{
@@ -413,9 +413,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// these values to the Value property of the relevant
 		/// SqlParameter object.
 		/// </summary>
-		/// <param tdoName="ItemIdValue">SqlInt32</param>
-		/// <param tdoName="BizRuleIdValue">SqlInt32</param>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
+		/// <param name="ItemIdValue">SqlInt32</param>
+		/// <param name="BizRuleIdValue">SqlInt32</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
 		public virtual void AssignParameterValues(
 			SqlInt32 ItemIdValue
 			, SqlInt32 BizRuleIdValue
@@ -439,9 +439,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>An Int32 representing the number of rows affected by the query.</returns>
-		/// <param tdoName="ItemIdValue">SqlInt32</param>
-		/// <param tdoName="BizRuleIdValue">SqlInt32</param>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
+		/// <param name="ItemIdValue">SqlInt32</param>
+		/// <param name="BizRuleIdValue">SqlInt32</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
 		public virtual int ExecuteNonQuery(
 			SqlInt32 ItemIdValue
 			, SqlInt32 BizRuleIdValue
@@ -464,9 +464,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>The first column of the first row in the resultset.</returns>
-		/// <param tdoName="ItemIdValue">SqlInt32</param>
-		/// <param tdoName="BizRuleIdValue">SqlInt32</param>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
+		/// <param name="ItemIdValue">SqlInt32</param>
+		/// <param name="BizRuleIdValue">SqlInt32</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
 		public virtual Object ExecuteScalar(
 			SqlInt32 ItemIdValue
 			, SqlInt32 BizRuleIdValue
@@ -489,9 +489,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>DataSet</returns>
-		/// <param tdoName="ItemIdValue">SqlInt32</param>
-		/// <param tdoName="BizRuleIdValue">SqlInt32</param>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
+		/// <param name="ItemIdValue">SqlInt32</param>
+		/// <param name="BizRuleIdValue">SqlInt32</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
 		public virtual DataSet FillDataSet(
 			SqlInt32 ItemIdValue
 			, SqlInt32 BizRuleIdValue
@@ -514,9 +514,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>DataTable</returns>
-		/// <param tdoName="ItemIdValue">SqlInt32</param>
-		/// <param tdoName="BizRuleIdValue">SqlInt32</param>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
+		/// <param name="ItemIdValue">SqlInt32</param>
+		/// <param name="BizRuleIdValue">SqlInt32</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
 		public virtual DataTable FillDataTable(
 			SqlInt32 ItemIdValue
 			, SqlInt32 BizRuleIdValue
@@ -578,7 +578,7 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// <summary>
 		/// NetSqlAzMan.Tdo.Programmability.RevokeApplicationAccessSP constructor.
 		/// </summary>
-		/// <param tdoName="pTdoHelper">Valid ITdoHelper object.</param>	
+		/// <param name="pTdoHelper">Valid ITdoHelper object.</param>	
 		public RevokeApplicationAccessSP(ITdoHelper pTdoHelper) 
 			: this()
 		{
@@ -638,9 +638,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// these values to the Value property of the relevant
 		/// SqlParameter object.
 		/// </summary>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
-		/// <param tdoName="SqlUserOrRoleValue">SqlString</param>
-		/// <param tdoName="NetSqlAzManFixedServerRoleValue">SqlByte</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
+		/// <param name="SqlUserOrRoleValue">SqlString</param>
+		/// <param name="NetSqlAzManFixedServerRoleValue">SqlByte</param>
 		public virtual void AssignParameterValues(
 			SqlInt32 ApplicationIdValue
 			, SqlString SqlUserOrRoleValue
@@ -664,9 +664,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>An Int32 representing the number of rows affected by the query.</returns>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
-		/// <param tdoName="SqlUserOrRoleValue">SqlString</param>
-		/// <param tdoName="NetSqlAzManFixedServerRoleValue">SqlByte</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
+		/// <param name="SqlUserOrRoleValue">SqlString</param>
+		/// <param name="NetSqlAzManFixedServerRoleValue">SqlByte</param>
 		public virtual int ExecuteNonQuery(
 			SqlInt32 ApplicationIdValue
 			, SqlString SqlUserOrRoleValue
@@ -689,9 +689,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>The first column of the first row in the resultset.</returns>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
-		/// <param tdoName="SqlUserOrRoleValue">SqlString</param>
-		/// <param tdoName="NetSqlAzManFixedServerRoleValue">SqlByte</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
+		/// <param name="SqlUserOrRoleValue">SqlString</param>
+		/// <param name="NetSqlAzManFixedServerRoleValue">SqlByte</param>
 		public virtual Object ExecuteScalar(
 			SqlInt32 ApplicationIdValue
 			, SqlString SqlUserOrRoleValue
@@ -714,9 +714,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>DataSet</returns>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
-		/// <param tdoName="SqlUserOrRoleValue">SqlString</param>
-		/// <param tdoName="NetSqlAzManFixedServerRoleValue">SqlByte</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
+		/// <param name="SqlUserOrRoleValue">SqlString</param>
+		/// <param name="NetSqlAzManFixedServerRoleValue">SqlByte</param>
 		public virtual DataSet FillDataSet(
 			SqlInt32 ApplicationIdValue
 			, SqlString SqlUserOrRoleValue
@@ -739,9 +739,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>DataTable</returns>
-		/// <param tdoName="ApplicationIdValue">SqlInt32</param>
-		/// <param tdoName="SqlUserOrRoleValue">SqlString</param>
-		/// <param tdoName="NetSqlAzManFixedServerRoleValue">SqlByte</param>
+		/// <param name="ApplicationIdValue">SqlInt32</param>
+		/// <param name="SqlUserOrRoleValue">SqlString</param>
+		/// <param name="NetSqlAzManFixedServerRoleValue">SqlByte</param>
 		public virtual DataTable FillDataTable(
 			SqlInt32 ApplicationIdValue
 			, SqlString SqlUserOrRoleValue
@@ -804,7 +804,7 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// <summary>
 		/// NetSqlAzMan.Tdo.Programmability.RevokeStoreAccessSP constructor.
 		/// </summary>
-		/// <param tdoName="pTdoHelper">Valid ITdoHelper object.</param>	
+		/// <param name="pTdoHelper">Valid ITdoHelper object.</param>	
 		public RevokeStoreAccessSP(ITdoHelper pTdoHelper) 
 			: this()
 		{
@@ -863,9 +863,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// these values to the Value property of the relevant
 		/// SqlParameter object.
 		/// </summary>
-		/// <param tdoName="StoreIdValue">SqlInt32</param>
-		/// <param tdoName="SqlUserOrRoleValue">SqlString</param>
-		/// <param tdoName="NetSqlAzManFixedServerRoleValue">SqlByte</param>
+		/// <param name="StoreIdValue">SqlInt32</param>
+		/// <param name="SqlUserOrRoleValue">SqlString</param>
+		/// <param name="NetSqlAzManFixedServerRoleValue">SqlByte</param>
 		public virtual void AssignParameterValues(
 			SqlInt32 StoreIdValue
 			, SqlString SqlUserOrRoleValue
@@ -889,9 +889,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>An Int32 representing the number of rows affected by the query.</returns>
-		/// <param tdoName="StoreIdValue">SqlInt32</param>
-		/// <param tdoName="SqlUserOrRoleValue">SqlString</param>
-		/// <param tdoName="NetSqlAzManFixedServerRoleValue">SqlByte</param>
+		/// <param name="StoreIdValue">SqlInt32</param>
+		/// <param name="SqlUserOrRoleValue">SqlString</param>
+		/// <param name="NetSqlAzManFixedServerRoleValue">SqlByte</param>
 		public virtual int ExecuteNonQuery(
 			SqlInt32 StoreIdValue
 			, SqlString SqlUserOrRoleValue
@@ -914,9 +914,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>The first column of the first row in the resultset.</returns>
-		/// <param tdoName="StoreIdValue">SqlInt32</param>
-		/// <param tdoName="SqlUserOrRoleValue">SqlString</param>
-		/// <param tdoName="NetSqlAzManFixedServerRoleValue">SqlByte</param>
+		/// <param name="StoreIdValue">SqlInt32</param>
+		/// <param name="SqlUserOrRoleValue">SqlString</param>
+		/// <param name="NetSqlAzManFixedServerRoleValue">SqlByte</param>
 		public virtual Object ExecuteScalar(
 			SqlInt32 StoreIdValue
 			, SqlString SqlUserOrRoleValue
@@ -939,9 +939,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>DataSet</returns>
-		/// <param tdoName="StoreIdValue">SqlInt32</param>
-		/// <param tdoName="SqlUserOrRoleValue">SqlString</param>
-		/// <param tdoName="NetSqlAzManFixedServerRoleValue">SqlByte</param>
+		/// <param name="StoreIdValue">SqlInt32</param>
+		/// <param name="SqlUserOrRoleValue">SqlString</param>
+		/// <param name="NetSqlAzManFixedServerRoleValue">SqlByte</param>
 		public virtual DataSet FillDataSet(
 			SqlInt32 StoreIdValue
 			, SqlString SqlUserOrRoleValue
@@ -964,9 +964,9 @@ namespace NetSqlAzMan.Tdo.Programmability
 		/// SqlParameter object.
 		/// </summary>
 		/// <returns>DataTable</returns>
-		/// <param tdoName="StoreIdValue">SqlInt32</param>
-		/// <param tdoName="SqlUserOrRoleValue">SqlString</param>
-		/// <param tdoName="NetSqlAzManFixedServerRoleValue">SqlByte</param>
+		/// <param name="StoreIdValue">SqlInt32</param>
+		/// <param name="SqlUserOrRoleValue">SqlString</param>
+		/// <param name="NetSqlAzManFixedServerRoleValue">SqlByte</param>
 		public virtual DataTable FillDataTable(
 			SqlInt32 StoreIdValue
 			, SqlString SqlUserOrRoleValue
