@@ -52,9 +52,9 @@ namespace NetSqlAzMan.Tdo.Entities
          this.fName = new TdoString(false, false, 0, 1, @"Name", @"Name", 255, false, false, this);
          this.fDescription = new TdoString(false, false, 0, 1, @"Description", @"Description", 1024, false, false, this);
          this.fItemType = new TdoByte(false, false, 0, 1, @"ItemType", @"ItemType", -1, false, false, this);
-         // 2147483647 is int.MaxValue, so the script source has no practical length limit here,
+         // The size int.MaxValue sets no practical length limit on the script source here,
          // unlike Name (255) and Description (1024).
-         this.fBizRuleSource = new TdoString(false, false, 0, 1, @"BizRuleSource", @"BizRuleSource", 2147483647, false, false, this);
+         this.fBizRuleSource = new TdoString(false, false, 0, 1, @"BizRuleSource", @"BizRuleSource", int.MaxValue, false, false, this);
          this.fBizRuleLanguage = new TdoByte(false, false, 0, 1, @"BizRuleLanguage", @"BizRuleLanguage", -1, false, false, this);
          // A length of -1 is passed for every non-string column in these views, binary included.
          this.fCompiledAssembly = new TdoBinary(false, false, 0, 1, @"CompiledAssembly", @"CompiledAssembly", -1, false, false, this);

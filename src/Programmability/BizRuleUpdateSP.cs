@@ -44,8 +44,8 @@ namespace NetSqlAzMan.Tdo.Programmability
 			// every input.
 			pRETURN_VALUE.Direction = ParameterDirection.ReturnValue;
 
-			// A size of 2147483647 is int.MaxValue, the largest length a text value can declare.
-			SqlParameter pBizRuleSource = new SqlParameter("@BizRuleSource", SqlDbType.Text,2147483647);
+			// A size of int.MaxValue is the largest length a text value can declare.
+			SqlParameter pBizRuleSource = new SqlParameter("@BizRuleSource", SqlDbType.Text,int.MaxValue);
 			pBizRuleSource.Direction = ParameterDirection.Input;
 
 			SqlParameter pBizRuleLanguage = new SqlParameter("@BizRuleLanguage", SqlDbType.TinyInt,0);
@@ -53,7 +53,7 @@ namespace NetSqlAzMan.Tdo.Programmability
 
 			// The compiled code goes in as image data with the same int.MaxValue size limit as the
 			// source text.
-			SqlParameter pCompiledAssembly = new SqlParameter("@CompiledAssembly", SqlDbType.Image,2147483647);
+			SqlParameter pCompiledAssembly = new SqlParameter("@CompiledAssembly", SqlDbType.Image,int.MaxValue);
 			pCompiledAssembly.Direction = ParameterDirection.Input;
 
 			// The rule to update is picked by this id together with the application id at index 5.

@@ -36,8 +36,8 @@ namespace NetSqlAzMan.Tdo.Programmability
             // Initialize Columns
             fBizRuleId = new TdoInt32(false, false, 0, 1, "BizRuleId", "BizRuleId", -1, false, false, this);
             
-            // 2147483647 is int.MaxValue, used as the length for the rule source text.
-            fBizRuleSource = new TdoString(false, false, 0, 1, "BizRuleSource", "BizRuleSource", 2147483647, false, false, this);
+            // int.MaxValue is used as the length for the rule source text.
+            fBizRuleSource = new TdoString(false, false, 0, 1, "BizRuleSource", "BizRuleSource", int.MaxValue, false, false, this);
             
             fBizRuleLanguage = new TdoByte(false, false, 0, 1, "BizRuleLanguage", "BizRuleLanguage", -1, false, false, this);
             

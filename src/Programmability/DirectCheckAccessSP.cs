@@ -34,7 +34,7 @@ namespace NetSqlAzMan.Tdo.Programmability
                 new SqlParameter("@APPLICATIONNAME", System.Data.SqlDbType.VarChar, 255),
                 new SqlParameter("@ITEMNAME", System.Data.SqlDbType.VarChar, 255),
                 new SqlParameter("@OPERATIONSONLY", System.Data.SqlDbType.Bit, 0),
-                new SqlParameter("@TOKEN", System.Data.SqlDbType.Image, 2147483647),
+                new SqlParameter("@TOKEN", System.Data.SqlDbType.Image, int.MaxValue),
                 new SqlParameter("@USERGROUPSCOUNT", System.Data.SqlDbType.Int, 0),
                 new SqlParameter("@VALIDFOR", System.Data.SqlDbType.DateTime, 0),
                 new SqlParameter("@LDAPPATH", System.Data.SqlDbType.VarChar, 8000),

@@ -629,16 +629,16 @@ namespace NetSqlAzMan.Tdo.Programmability
 			this.procedurename = "BizRuleInsert";
 			System.Data.SqlClient.SqlParameter pRETURN_VALUE_t = new System.Data.SqlClient.SqlParameter("@RETURN_VALUE", System.Data.SqlDbType.Int, 0);
 			pRETURN_VALUE_t.Direction = System.Data.ParameterDirection.ReturnValue;
-			// 2147483647 is int.MaxValue, the largest length a Text parameter can declare. This
+			// int.MaxValue is the largest length a Text parameter can declare. This
 			// lets the rule source be sent at any length the column accepts.
-			System.Data.SqlClient.SqlParameter pBizRuleSource_t = new System.Data.SqlClient.SqlParameter("@BizRuleSource", System.Data.SqlDbType.Text, 2147483647);
+			System.Data.SqlClient.SqlParameter pBizRuleSource_t = new System.Data.SqlClient.SqlParameter("@BizRuleSource", System.Data.SqlDbType.Text, int.MaxValue);
 			pBizRuleSource_t.Direction = System.Data.ParameterDirection.Input;
 			// The language code is a TinyInt, so it must fit in 0 through 255.
 			System.Data.SqlClient.SqlParameter pBizRuleLanguage_t = new System.Data.SqlClient.SqlParameter("@BizRuleLanguage", System.Data.SqlDbType.TinyInt, 0);
 			pBizRuleLanguage_t.Direction = System.Data.ParameterDirection.Input;
 			// Image is the legacy large binary type. Its size is again int.MaxValue, so the
 			// compiled bytes are not capped below the column's own limit.
-			System.Data.SqlClient.SqlParameter pCompiledAssembly_t = new System.Data.SqlClient.SqlParameter("@CompiledAssembly", System.Data.SqlDbType.Image, 2147483647);
+			System.Data.SqlClient.SqlParameter pCompiledAssembly_t = new System.Data.SqlClient.SqlParameter("@CompiledAssembly", System.Data.SqlDbType.Image, int.MaxValue);
 			pCompiledAssembly_t.Direction = System.Data.ParameterDirection.Input;
 			// Index 1 is the source, index 2 the language and index 3 the compiled form. The
 			// properties and myArray slots depend on this order.
