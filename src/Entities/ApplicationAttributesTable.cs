@@ -87,9 +87,7 @@ namespace NetSqlAzMan.Tdo.Entities
 			{
 				// A null column reads as 0 here, so a null and a real 0 look the same through this
 				// property.
-				SqlInt32 sqlInt32;
-				sqlInt32 = ApplicationAttributeId.Value;
-				if (sqlInt32.IsNull) 
+				if (ApplicationAttributeId.Value.IsNull) 
 				{
 					return 0;
 				}
@@ -117,9 +115,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				SqlInt32 sqlInt32;
-				sqlInt32 = ApplicationId.Value;
-				if (sqlInt32.IsNull) 
+				if (ApplicationId.Value.IsNull) 
 				{
 					return 0;
 				}
@@ -149,9 +145,7 @@ namespace NetSqlAzMan.Tdo.Entities
 			{
 				// A null key reads as an empty string, so the two cannot be told apart through
 				// this property.
-				SqlString sqlString;
-				sqlString = AttributeKey.Value;
-				if (sqlString.IsNull) 
+				if (AttributeKey.Value.IsNull) 
 				{
 					return string.Empty ;
 				}
@@ -179,9 +173,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				SqlString sqlString;
-				sqlString = AttributeValue.Value;
-				if (sqlString.IsNull) 
+				if (AttributeValue.Value.IsNull) 
 				{
 					return string.Empty ;
 				}
@@ -279,18 +271,18 @@ namespace NetSqlAzMan.Tdo.Entities
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual NetSqlAzManStorageDataSet.ApplicationAttributesDataTable SelectByPK(int original_ApplicationAttributeId)
 		{
-			NetSqlAzManStorageDataSet.ApplicationAttributesDataTable vt = new NetSqlAzManStorageDataSet.ApplicationAttributesDataTable();
+			NetSqlAzManStorageDataSet.ApplicationAttributesDataTable dataTable = new NetSqlAzManStorageDataSet.ApplicationAttributesDataTable();
 			// Merging into a typed table gives data-bound screens the typed columns; no match
 			// gives an empty table.
-			vt.Merge(SelectDataTable(Clause.Where(ApplicationAttributeId == original_ApplicationAttributeId)));
-			return vt;
+			dataTable.Merge(SelectDataTable(Clause.Where(ApplicationAttributeId == original_ApplicationAttributeId)));
+			return dataTable;
 		}
 		[DataObjectMethod(DataObjectMethodType.Select, true)]
 		public virtual NetSqlAzManStorageDataSet.ApplicationAttributesDataTable Fill()
 		{
-			NetSqlAzManStorageDataSet.ApplicationAttributesDataTable vt = new NetSqlAzManStorageDataSet.ApplicationAttributesDataTable();
-			vt.Merge(SelectDataTable());
-			return vt;
+			NetSqlAzManStorageDataSet.ApplicationAttributesDataTable dataTable = new NetSqlAzManStorageDataSet.ApplicationAttributesDataTable();
+			dataTable.Merge(SelectDataTable());
+			return dataTable;
 		}
 		[DataObjectMethod(DataObjectMethodType.Insert, true)]
 		public virtual int InsertForDataObject(int ApplicationId, string AttributeKey, string AttributeValue)

@@ -78,8 +78,8 @@ namespace NetSqlAzMan.Tdo.Entities
 		[Browsable(true)]
     	public virtual int ApplicationId_Value 
     	{
-    		get{ return (( TdoInt32 )ApplicationId).Value.IsNull?0:(( TdoInt32 )ApplicationId).Value.Value;}
-    		set{(( TdoInt32 )ApplicationId).Value = value;}
+    		get{ return ApplicationId.Value.IsNull?0:ApplicationId.Value.Value;}
+    		set{ApplicationId.Value = value;}
     	}
     	
 		[DisplayName("StoreId")]
@@ -88,8 +88,8 @@ namespace NetSqlAzMan.Tdo.Entities
     	{
     		// The getter goes through the virtual StoreId property, so overriding StoreId also
     		// affects this value.
-    		get{ return (( TdoInt32 )StoreId).Value.IsNull?0:(( TdoInt32 )StoreId).Value.Value;}
-    		set{(( TdoInt32 )StoreId).Value = value;}
+    		get{ return StoreId.Value.IsNull?0:StoreId.Value.Value;}
+    		set{StoreId.Value = value;}
     	}
     	
 		[DisplayName("Name")]
@@ -98,16 +98,16 @@ namespace NetSqlAzMan.Tdo.Entities
     	{
     		// A NULL name or description reads as string.Empty. Use the TdoString column to
     		// tell NULL apart from an empty string.
-    		get{ return (( TdoString )Name).Value.IsNull?string.Empty:(( TdoString )Name).Value.Value;}
-    		set{(( TdoString )Name).Value = value;}
+    		get{ return Name.Value.IsNull?string.Empty:Name.Value.Value;}
+    		set{Name.Value = value;}
     	}
     	
 		[DisplayName("Description")]
 		[Browsable(true)]
     	public virtual string Description_Value 
     	{
-    		get{ return (( TdoString )Description).Value.IsNull?string.Empty:(( TdoString )Description).Value.Value;}
-    		set{(( TdoString )Description).Value = value;}
+    		get{ return Description.Value.IsNull?string.Empty:Description.Value.Value;}
+    		set{Description.Value = value;}
     	}
     	
 		[DisplayName("ApplicationAttributeId")]
@@ -115,24 +115,24 @@ namespace NetSqlAzMan.Tdo.Entities
     	public virtual int ApplicationAttributeId_Value 
     	{
     		// NULL reads as 0 here as well.
-    		get{ return (( TdoInt32 )ApplicationAttributeId).Value.IsNull?0:(( TdoInt32 )ApplicationAttributeId).Value.Value;}
-    		set{(( TdoInt32 )ApplicationAttributeId).Value = value;}
+    		get{ return ApplicationAttributeId.Value.IsNull?0:ApplicationAttributeId.Value.Value;}
+    		set{ApplicationAttributeId.Value = value;}
     	}
     	
 		[DisplayName("AttributeKey")]
 		[Browsable(true)]
     	public virtual string AttributeKey_Value 
     	{
-    		get{ return (( TdoString )AttributeKey).Value.IsNull?string.Empty:(( TdoString )AttributeKey).Value.Value;}
-    		set{(( TdoString )AttributeKey).Value = value;}
+    		get{ return AttributeKey.Value.IsNull?string.Empty:AttributeKey.Value.Value;}
+    		set{AttributeKey.Value = value;}
     	}
     	
 		[DisplayName("AttributeValue")]
 		[Browsable(true)]
     	public virtual string AttributeValue_Value 
     	{
-    		get{ return (( TdoString )AttributeValue).Value.IsNull?string.Empty:(( TdoString )AttributeValue).Value.Value;}
-    		set{(( TdoString )AttributeValue).Value = value;}
+    		get{ return AttributeValue.Value.IsNull?string.Empty:AttributeValue.Value.Value;}
+    		set{AttributeValue.Value = value;}
     	}
 
 		/// <summary>

@@ -87,9 +87,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				SqlInt32 sqlInt32;
-				sqlInt32 = ApplicationGroupMemberId.Value;
-				if (sqlInt32.IsNull) 
+				if (ApplicationGroupMemberId.Value.IsNull) 
 				{
 					return 0;
 				}
@@ -117,9 +115,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				SqlInt32 sqlInt32;
-				sqlInt32 = ApplicationGroupId.Value;
-				if (sqlInt32.IsNull) 
+				if (ApplicationGroupId.Value.IsNull) 
 				{
 					return 0;
 				}
@@ -149,9 +145,7 @@ namespace NetSqlAzMan.Tdo.Entities
 			{
 				// A null objectSid reads as a new zero-length array, so null and an empty value
 				// look alike and the caller always gets a non-null array.
-				SqlBinary sqlBinary;
-				sqlBinary = objectSid.Value;
-				if (sqlBinary.IsNull) 
+				if (objectSid.Value.IsNull) 
 				{
 					return new Byte[0] ;
 				}
@@ -181,9 +175,7 @@ namespace NetSqlAzMan.Tdo.Entities
 			{
 				// A null WhereDefined reads as 0, so a null and a stored 0 look the same through
 				// this property.
-				SqlByte sqlByte;
-				sqlByte = WhereDefined.Value;
-				if (sqlByte.IsNull) 
+				if (WhereDefined.Value.IsNull) 
 				{
 					return 0;
 				}
@@ -213,9 +205,7 @@ namespace NetSqlAzMan.Tdo.Entities
 			{
 				// A null IsMember reads as false, so a null and an explicit false look the same
 				// through this property.
-				SqlBoolean sqlBoolean;
-				sqlBoolean = IsMember.Value;
-				if (sqlBoolean.IsNull) 
+				if (IsMember.Value.IsNull) 
 				{
 					return false;
 				}
@@ -316,18 +306,18 @@ namespace NetSqlAzMan.Tdo.Entities
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual NetSqlAzManStorageDataSet.ApplicationGroupMembersDataTable SelectByPK(int original_ApplicationGroupMemberId)
 		{
-			NetSqlAzManStorageDataSet.ApplicationGroupMembersDataTable vt = new NetSqlAzManStorageDataSet.ApplicationGroupMembersDataTable();
+			NetSqlAzManStorageDataSet.ApplicationGroupMembersDataTable dataTable = new NetSqlAzManStorageDataSet.ApplicationGroupMembersDataTable();
 			// Merging into a typed table gives data-bound screens the typed columns; no match
 			// gives an empty table.
-			vt.Merge(SelectDataTable(Clause.Where(ApplicationGroupMemberId == original_ApplicationGroupMemberId)));
-			return vt;
+			dataTable.Merge(SelectDataTable(Clause.Where(ApplicationGroupMemberId == original_ApplicationGroupMemberId)));
+			return dataTable;
 		}
 		[DataObjectMethod(DataObjectMethodType.Select, true)]
 		public virtual NetSqlAzManStorageDataSet.ApplicationGroupMembersDataTable Fill()
 		{
-			NetSqlAzManStorageDataSet.ApplicationGroupMembersDataTable vt = new NetSqlAzManStorageDataSet.ApplicationGroupMembersDataTable();
-			vt.Merge(SelectDataTable());
-			return vt;
+			NetSqlAzManStorageDataSet.ApplicationGroupMembersDataTable dataTable = new NetSqlAzManStorageDataSet.ApplicationGroupMembersDataTable();
+			dataTable.Merge(SelectDataTable());
+			return dataTable;
 		}
 		[DataObjectMethod(DataObjectMethodType.Insert, true)]
 		public virtual int InsertForDataObject(int ApplicationGroupId, byte[] objectSid, byte WhereDefined, bool IsMember)

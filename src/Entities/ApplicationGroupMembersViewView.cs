@@ -83,32 +83,32 @@ namespace NetSqlAzMan.Tdo.Entities
     	{
     		// A database NULL comes back as 0. Callers cannot tell NULL apart from a stored 0
     		// here; they must check StoreId.Value.IsNull for that.
-    		get{ return (( TdoInt32 )StoreId).Value.IsNull?0:(( TdoInt32 )StoreId).Value.Value;}
-    		set{(( TdoInt32 )StoreId).Value = value;}
+    		get{ return StoreId.Value.IsNull?0:StoreId.Value.Value;}
+    		set{StoreId.Value = value;}
     	}
     	
 		[Browsable(true)]
 		[DisplayName("ApplicationId")]
 		public virtual int ApplicationId_Value 
     	{
-    		get{ return (( TdoInt32 )ApplicationId).Value.IsNull?0:(( TdoInt32 )ApplicationId).Value.Value;}
-    		set{(( TdoInt32 )ApplicationId).Value = value;}
+    		get{ return ApplicationId.Value.IsNull?0:ApplicationId.Value.Value;}
+    		set{ApplicationId.Value = value;}
     	}
     	
 		[Browsable(true)]
 		[DisplayName("ApplicationGroupMemberId")]
 		public virtual int ApplicationGroupMemberId_Value 
     	{
-    		get{ return (( TdoInt32 )ApplicationGroupMemberId).Value.IsNull?0:(( TdoInt32 )ApplicationGroupMemberId).Value.Value;}
-    		set{(( TdoInt32 )ApplicationGroupMemberId).Value = value;}
+    		get{ return ApplicationGroupMemberId.Value.IsNull?0:ApplicationGroupMemberId.Value.Value;}
+    		set{ApplicationGroupMemberId.Value = value;}
     	}
     	
 		[Browsable(true)]
 		[DisplayName("ApplicationGroupId")]
 		public virtual int ApplicationGroupId_Value 
     	{
-    		get{ return (( TdoInt32 )ApplicationGroupId).Value.IsNull?0:(( TdoInt32 )ApplicationGroupId).Value.Value;}
-    		set{(( TdoInt32 )ApplicationGroupId).Value = value;}
+    		get{ return ApplicationGroupId.Value.IsNull?0:ApplicationGroupId.Value.Value;}
+    		set{ApplicationGroupId.Value = value;}
     	}
     	
 		[Browsable(true)]
@@ -117,16 +117,16 @@ namespace NetSqlAzMan.Tdo.Entities
     	{
     		// A NULL string column comes back as string.Empty, so NULL and an empty string look
     		// the same. Use the TdoString column to tell them apart.
-    		get{ return (( TdoString )ApplicationGroup).Value.IsNull?string.Empty:(( TdoString )ApplicationGroup).Value.Value;}
-    		set{(( TdoString )ApplicationGroup).Value = value;}
+    		get{ return ApplicationGroup.Value.IsNull?string.Empty:ApplicationGroup.Value.Value;}
+    		set{ApplicationGroup.Value = value;}
     	}
     	
 		[Browsable(true)]
 		[DisplayName("Name")]
 		public virtual string Name_Value 
     	{
-    		get{ return (( TdoString )Name).Value.IsNull?string.Empty:(( TdoString )Name).Value.Value;}
-    		set{(( TdoString )Name).Value = value;}
+    		get{ return Name.Value.IsNull?string.Empty:Name.Value.Value;}
+    		set{Name.Value = value;}
     	}
     	
 		[Browsable(true)]
@@ -135,16 +135,16 @@ namespace NetSqlAzMan.Tdo.Entities
     	{
     		// On NULL a fresh zero-length array is returned on every call. Otherwise the array
     		// held by the column value is returned directly.
-    		get{ return (( TdoBinary )objectSid).Value.IsNull?new byte[0]:(( TdoBinary )objectSid).Value.Value;}
-    		set{(( TdoBinary )objectSid).Value = value;}
+    		get{ return objectSid.Value.IsNull?new byte[0]:objectSid.Value.Value;}
+    		set{objectSid.Value = value;}
     	}
     	
 		[Browsable(true)]
 		[DisplayName("WhereDefined")]
 		public virtual string WhereDefined_Value 
     	{
-    		get{ return (( TdoString )WhereDefined).Value.IsNull?string.Empty:(( TdoString )WhereDefined).Value.Value;}
-    		set{(( TdoString )WhereDefined).Value = value;}
+    		get{ return WhereDefined.Value.IsNull?string.Empty:WhereDefined.Value.Value;}
+    		set{WhereDefined.Value = value;}
     	}
 
 		/// <summary>
@@ -204,8 +204,8 @@ namespace NetSqlAzMan.Tdo.Entities
 		[Browsable(true)]
     	public virtual string MemberType_Value 
     	{
-    		get{ return (( TdoString )MemberType).Value.IsNull?string.Empty:(( TdoString )MemberType).Value.Value;}
-    		set{(( TdoString )MemberType).Value = value;}
+    		get{ return MemberType.Value.IsNull?string.Empty:MemberType.Value.Value;}
+    		set{MemberType.Value = value;}
     	}
     	#endregion
     }

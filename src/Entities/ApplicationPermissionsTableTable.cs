@@ -88,10 +88,9 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("ApplicationPermissionId")]
         public virtual int ApplicationPermissionId_Value {
             get {
-                // The cast assumes the column holds a SqlInt32, which must be true before IsNull
-                // can be checked. A database null reads back as 0, so a null key cannot be told
-                // apart from a stored 0 here.
-                System.Data.SqlTypes.SqlInt32 data = (System.Data.SqlTypes.SqlInt32) this.ApplicationPermissionId.Value;
+                // A database null reads back as 0, so a null key cannot be told apart from a
+                // stored 0 here.
+                System.Data.SqlTypes.SqlInt32 data = this.ApplicationPermissionId.Value;
                 return (data.IsNull ? ( 0 ) : (int) this.ApplicationPermissionId.Value);
             }
             set {
@@ -120,7 +119,7 @@ namespace NetSqlAzMan.Tdo.Entities {
         public virtual int ApplicationId_Value {
             get {
                 // A null ApplicationId reads as 0, in the same way as the key above.
-                System.Data.SqlTypes.SqlInt32 data = (System.Data.SqlTypes.SqlInt32) this.ApplicationId.Value;
+                System.Data.SqlTypes.SqlInt32 data = this.ApplicationId.Value;
                 return (data.IsNull ? ( 0 ) : (int) this.ApplicationId.Value);
             }
             set {
@@ -148,7 +147,7 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("SqlUserOrRole")]
         public virtual string SqlUserOrRole_Value {
             get {
-                System.Data.SqlTypes.SqlString data = (System.Data.SqlTypes.SqlString) this.SqlUserOrRole.Value;
+                System.Data.SqlTypes.SqlString data = this.SqlUserOrRole.Value;
                 // A null SqlUserOrRole reads as string.Empty, so a null and an empty name look the
                 // same to callers of this property.
                 return (data.IsNull ? ( string.Empty ) : (string) this.SqlUserOrRole.Value);
@@ -178,7 +177,7 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("IsSqlRole")]
         public virtual bool IsSqlRole_Value {
             get {
-                System.Data.SqlTypes.SqlBoolean data = (System.Data.SqlTypes.SqlBoolean) this.IsSqlRole.Value;
+                System.Data.SqlTypes.SqlBoolean data = this.IsSqlRole.Value;
                 // A null IsSqlRole reads as false, which makes a null look the same as a stored
                 // false.
                 return (data.IsNull ? ( false ) : (bool) this.IsSqlRole.Value);
@@ -208,7 +207,7 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("NetSqlAzManFixedServerRole")]
         public virtual byte NetSqlAzManFixedServerRole_Value {
             get {
-                System.Data.SqlTypes.SqlByte data = (System.Data.SqlTypes.SqlByte) this.NetSqlAzManFixedServerRole.Value;
+                System.Data.SqlTypes.SqlByte data = this.NetSqlAzManFixedServerRole.Value;
                 // A null NetSqlAzManFixedServerRole reads as 0.
                 return (data.IsNull ? ( (byte)0 ) : (byte) this.NetSqlAzManFixedServerRole.Value);
             }

@@ -74,8 +74,8 @@ namespace NetSqlAzMan.Tdo.Entities
     	{
     		// The getter goes through the virtual StoreId property, so overriding StoreId also
     		// affects this value.
-    		get{ return (( TdoInt32 )StoreId).Value.IsNull?0:(( TdoInt32 )StoreId).Value.Value;}
-    		set{(( TdoInt32 )StoreId).Value = value;}
+    		get{ return StoreId.Value.IsNull?0:StoreId.Value.Value;}
+    		set{StoreId.Value = value;}
     	}
     	
 		[DisplayName("StoreName")]
@@ -84,16 +84,16 @@ namespace NetSqlAzMan.Tdo.Entities
     	{
     		// A NULL store name or description reads as string.Empty. Use the TdoString column to
     		// tell NULL apart from an empty string.
-    		get{ return (( TdoString )StoreName).Value.IsNull?string.Empty:(( TdoString )StoreName).Value.Value;}
-    		set{(( TdoString )StoreName).Value = value;}
+    		get{ return StoreName.Value.IsNull?string.Empty:StoreName.Value.Value;}
+    		set{StoreName.Value = value;}
     	}
     	
 		[DisplayName("StoreDescription")]
 		[Browsable(true)]
     	public virtual string StoreDescription_Value 
     	{
-    		get{ return (( TdoString )StoreDescription).Value.IsNull?string.Empty:(( TdoString )StoreDescription).Value.Value;}
-    		set{(( TdoString )StoreDescription).Value = value;}
+    		get{ return StoreDescription.Value.IsNull?string.Empty:StoreDescription.Value.Value;}
+    		set{StoreDescription.Value = value;}
     	}
     	
 		[Browsable(true)]
@@ -102,24 +102,24 @@ namespace NetSqlAzMan.Tdo.Entities
     	{
     		// NULL reads as 0 here as well. A store row with no matching application cannot be
     		// told apart from application id 0 through this accessor.
-    		get{ return (( TdoInt32 )ApplicationId).Value.IsNull?0:(( TdoInt32 )ApplicationId).Value.Value;}
-    		set{(( TdoInt32 )ApplicationId).Value = value;}
+    		get{ return ApplicationId.Value.IsNull?0:ApplicationId.Value.Value;}
+    		set{ApplicationId.Value = value;}
     	}
     	
 		[DisplayName("ApplicationName")]
 		[Browsable(true)]
     	public virtual string ApplicationName_Value 
     	{
-    		get{ return (( TdoString )ApplicationName).Value.IsNull?string.Empty:(( TdoString )ApplicationName).Value.Value;}
-    		set{(( TdoString )ApplicationName).Value = value;}
+    		get{ return ApplicationName.Value.IsNull?string.Empty:ApplicationName.Value.Value;}
+    		set{ApplicationName.Value = value;}
     	}
     	
 		[DisplayName("ApplicationDescription")]
 		[Browsable(true)]
     	public virtual string ApplicationDescription_Value 
     	{
-    		get{ return (( TdoString )ApplicationDescription).Value.IsNull?string.Empty:(( TdoString )ApplicationDescription).Value.Value;}
-    		set{(( TdoString )ApplicationDescription).Value = value;}
+    		get{ return ApplicationDescription.Value.IsNull?string.Empty:ApplicationDescription.Value.Value;}
+    		set{ApplicationDescription.Value = value;}
     	}
 
 		/// <summary>

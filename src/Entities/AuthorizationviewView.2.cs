@@ -145,7 +145,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		}
 		
 		/// <summary>
-		/// Unwraps the column value twice and casts it with no check for a database NULL, so read
+		/// Unwraps the column value twice with no check for a database NULL, so read
 		/// the typed column first when the value may be absent.
 		/// </summary>
 		[System.ComponentModel.Browsable(true)]
@@ -154,7 +154,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (Int32) fAuthorizationid.Value.Value;
+				return fAuthorizationid.Value.Value;
 			}
 			set
 			{
@@ -182,7 +182,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (Int32) fItemid.Value.Value;
+				return fItemid.Value.Value;
 			}
 			set
 			{
@@ -210,7 +210,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.String) fOwner.Value.Value;
+				return fOwner.Value.Value;
 			}
 			set
 			{
@@ -238,7 +238,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.String) fName.Value.Value;
+				return fName.Value.Value;
 			}
 			set
 			{
@@ -270,7 +270,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.Byte[]) fObjectsid.Value.Value;
+				return fObjectsid.Value.Value;
 			}
 			set
 			{
@@ -298,7 +298,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.String) fSidwheredefined.Value.Value;
+				return fSidwheredefined.Value.Value;
 			}
 			set
 			{
@@ -326,7 +326,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.String) fAuthorizationtype.Value.Value;
+				return fAuthorizationtype.Value.Value;
 			}
 			set
 			{
@@ -359,7 +359,7 @@ namespace NetSqlAzMan.Tdo.Entities
 			{
 				// Like the other value getters, this does not handle a NULL date; check the typed
 				// column first when the window may be open-ended.
-				return (DateTime) fValidfrom.Value.Value;
+				return fValidfrom.Value.Value;
 			}
 			set
 			{
@@ -387,7 +387,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (DateTime) fValidto.Value.Value;
+				return fValidto.Value.Value;
 			}
 			set
 			{

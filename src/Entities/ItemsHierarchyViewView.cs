@@ -156,8 +156,8 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				// Casts the unwrapped value directly; a NULL in this column is not handled here.
-				return (Int32) fItemid.Value.Value;
+				// Returns the unwrapped value directly; a NULL in this column is not handled here.
+				return fItemid.Value.Value;
 			}
 			set
 			{
@@ -185,7 +185,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (Int32) fApplicationid.Value.Value;
+				return fApplicationid.Value.Value;
 			}
 			set
 			{
@@ -213,7 +213,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.String) fName.Value.Value;
+				return fName.Value.Value;
 			}
 			set
 			{
@@ -241,7 +241,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.String) fDescription.Value.Value;
+				return fDescription.Value.Value;
 			}
 			set
 			{
@@ -269,7 +269,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.String) fItemtype.Value.Value;
+				return fItemtype.Value.Value;
 			}
 			set
 			{
@@ -298,8 +298,8 @@ namespace NetSqlAzMan.Tdo.Entities
 			get
 			{
 				// Reads the member side of the pair; like the item id it is not checked for NULL
-				// before the cast.
-				return (Int32) fMemberitemid.Value.Value;
+				// before it is unwrapped.
+				return fMemberitemid.Value.Value;
 			}
 			set
 			{
@@ -327,7 +327,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (Int32) fMemberapplicationid.Value.Value;
+				return fMemberapplicationid.Value.Value;
 			}
 			set
 			{
@@ -355,7 +355,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.String) fMembername.Value.Value;
+				return fMembername.Value.Value;
 			}
 			set
 			{
@@ -383,7 +383,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.String) fMemberdescription.Value.Value;
+				return fMemberdescription.Value.Value;
 			}
 			set
 			{
@@ -411,7 +411,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.String) fMembertype.Value.Value;
+				return fMembertype.Value.Value;
 			}
 			set
 			{

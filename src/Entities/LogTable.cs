@@ -84,10 +84,9 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("LogId")]
         public virtual int LogId_Value {
             get {
-                // The cast assumes the column holds a SqlInt32, which must be true before IsNull
-                // can be checked. A database null reads back as 0, so a null key cannot be told
-                // apart from a stored 0 here.
-                System.Data.SqlTypes.SqlInt32 data = (System.Data.SqlTypes.SqlInt32) this.LogId.Value;
+                // A database null reads back as 0, so a null key cannot be told apart from a
+                // stored 0 here.
+                System.Data.SqlTypes.SqlInt32 data = this.LogId.Value;
                 return (data.IsNull ? ( 0 ) : (int) this.LogId.Value);
             }
             set {
@@ -115,7 +114,7 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("LogTime")]
         public virtual global::System.DateTime LogTime_Value {
             get {
-                System.Data.SqlTypes.SqlDateTime data = (System.Data.SqlTypes.SqlDateTime) this.LogTime.Value;
+                System.Data.SqlTypes.SqlDateTime data = this.LogTime.Value;
                 // A null LogTime reads as DateTime.MinValue; check LogTime.Value.IsNull to tell it
                 // apart from a stored time.
                 return (data.IsNull ? ( global::System.DateTime.MinValue ) : (global::System.DateTime) this.LogTime.Value);
@@ -145,7 +144,7 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("Message")]
         public virtual string Message_Value {
             get {
-                System.Data.SqlTypes.SqlString data = (System.Data.SqlTypes.SqlString) this.Message.Value;
+                System.Data.SqlTypes.SqlString data = this.Message.Value;
                 // A null Message reads as string.Empty, so a null and an empty message look the
                 // same to callers of this property.
                 return (data.IsNull ? ( string.Empty ) : (string) this.Message.Value);

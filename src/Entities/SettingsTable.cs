@@ -79,9 +79,8 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("SettingName")]
         public virtual string SettingName_Value {
             get {
-                // The cast assumes the column holds a SqlString, which must be true before IsNull
-                // can be checked. A null name reads back as string.Empty.
-                System.Data.SqlTypes.SqlString data = (System.Data.SqlTypes.SqlString) this.SettingName.Value;
+                // A null name reads back as string.Empty.
+                System.Data.SqlTypes.SqlString data = this.SettingName.Value;
                 return (data.IsNull ? ( string.Empty ) : (string) this.SettingName.Value);
             }
             set {
@@ -109,7 +108,7 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("SettingValue")]
         public virtual string SettingValue_Value {
             get {
-                System.Data.SqlTypes.SqlString data = (System.Data.SqlTypes.SqlString) this.SettingValue.Value;
+                System.Data.SqlTypes.SqlString data = this.SettingValue.Value;
                 // A null SettingValue reads as string.Empty, so a null and an empty value look the
                 // same to callers of this property.
                 return (data.IsNull ? ( string.Empty ) : (string) this.SettingValue.Value);

@@ -142,7 +142,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (Int32) fStoregroupmemberid.Value.Value;
+				return fStoregroupmemberid.Value.Value;
 			}
 			set
 			{
@@ -170,7 +170,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (Int32) fStoregroupid.Value.Value;
+				return fStoregroupid.Value.Value;
 			}
 			set
 			{
@@ -198,7 +198,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.String) fStoregroup.Value.Value;
+				return fStoregroup.Value.Value;
 			}
 			set
 			{
@@ -226,7 +226,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.String) fName.Value.Value;
+				return fName.Value.Value;
 			}
 			set
 			{
@@ -256,7 +256,7 @@ namespace NetSqlAzMan.Tdo.Entities
 			{
 				// Returns the byte array held by the column, not a copy made here, and does not
 				// check for a NULL value.
-				return (System.Byte[]) fObjectsid.Value.Value;
+				return fObjectsid.Value.Value;
 			}
 			set
 			{
@@ -284,7 +284,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.String) fWheredefined.Value.Value;
+				return fWheredefined.Value.Value;
 			}
 			set
 			{
@@ -312,7 +312,7 @@ namespace NetSqlAzMan.Tdo.Entities
 		{
 			get
 			{
-				return (System.String) fMembertype.Value.Value;
+				return fMembertype.Value.Value;
 			}
 			set
 			{
