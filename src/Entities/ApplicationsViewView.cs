@@ -49,7 +49,7 @@ namespace NetSqlAzMan.Tdo.Entities
         }
 
         /// <summary>
-        /// Constructor with TdobjectHelper implementation
+        /// Constructor with ITdoHelper implementation
         /// </summary>
         /// <param name="pTdoHelper"> The ITdoHelper to use for Data-Access</param>
         public ApplicationsViewView(ITdoHelper pTdoHelper) : this()
