@@ -22,36 +22,34 @@ namespace NetSqlAzMan.Tdo.Programmability
 
 			// The return value holds slot 0. Every property index counts from here, so the input
 			// parameters start at 1.
-			SqlParameter param1 = 
+			SqlParameter paramRETURN_VALUE = 
 				new SqlParameter(
 				"@RETURN_VALUE",
 				System.Data.SqlDbType.Int,
 				0);
-				param1.Direction = ParameterDirection.ReturnValue;
+				paramRETURN_VALUE.Direction = ParameterDirection.ReturnValue;
 
-			SqlParameter param2 = 
+			SqlParameter paramItemId = 
 				new SqlParameter(
 				"@ItemId",
 				System.Data.SqlDbType.Int,
 				0);
-				param2.Direction = ParameterDirection.Input;
+				paramItemId.Direction = ParameterDirection.Input;
 
-			SqlParameter param3 = 
+			SqlParameter paramApplicationId = 
 				new SqlParameter(
 				"@ApplicationId",
 				System.Data.SqlDbType.Int,
 				0);
-				param3.Direction = ParameterDirection.Input;
+				paramApplicationId.Direction = ParameterDirection.Input;
 
 			// Order is return value, ItemId, ApplicationId. Inserting or reordering an entry
 			// shifts the indices pParameters[0..2] used by the accessors below.
-			SqlParameter[] ItemDeleteSPParams = new SqlParameter[]
+			pParameters = new SqlParameter[]
 				{ 
-				param1,
-				param2,
-				param3 };
-
-			pParameters = ItemDeleteSPParams;
+				paramRETURN_VALUE,
+				paramItemId,
+				paramApplicationId };
 
 		} // public ItemDeleteSP()
 

@@ -22,66 +22,64 @@ namespace NetSqlAzMan.Tdo.Programmability
 
 			// The return value holds slot 0. The five inputs occupy slots 1 to 5 in the order they
 			// are declared here.
-			SqlParameter param1 = 
+			SqlParameter paramRETURN_VALUE = 
 				new SqlParameter(
 				"@RETURN_VALUE",
 				System.Data.SqlDbType.Int,
 				0);
-				param1.Direction = ParameterDirection.ReturnValue;
+				paramRETURN_VALUE.Direction = ParameterDirection.ReturnValue;
 
 			// Declared as VarChar of size 255. SqlClient cuts longer input strings to this size,
 			// so a longer name reaches the procedure shortened rather than rejected.
-			SqlParameter param2 = 
+			SqlParameter paramName = 
 				new SqlParameter(
 				"@Name",
 				System.Data.SqlDbType.VarChar,
 				255);
-				param2.Direction = ParameterDirection.Input;
+				paramName.Direction = ParameterDirection.Input;
 
 			// VarChar of size 1024. Descriptions longer than this are cut to 1024 characters when
 			// sent.
-			SqlParameter param3 = 
+			SqlParameter paramDescription = 
 				new SqlParameter(
 				"@Description",
 				System.Data.SqlDbType.VarChar,
 				1024);
-				param3.Direction = ParameterDirection.Input;
+				paramDescription.Direction = ParameterDirection.Input;
 
 			// TinyInt matches the SqlByte accessor, so the item type must fit in 0 to 255.
-			SqlParameter param4 = 
+			SqlParameter paramItemType = 
 				new SqlParameter(
 				"@ItemType",
 				System.Data.SqlDbType.TinyInt,
 				0);
-				param4.Direction = ParameterDirection.Input;
+				paramItemType.Direction = ParameterDirection.Input;
 
-			SqlParameter param5 = 
+			SqlParameter paramBizRuleId = 
 				new SqlParameter(
 				"@BizRuleId",
 				System.Data.SqlDbType.Int,
 				0);
-				param5.Direction = ParameterDirection.Input;
+				paramBizRuleId.Direction = ParameterDirection.Input;
 
-			SqlParameter param6 = 
+			SqlParameter paramApplicationId = 
 				new SqlParameter(
 				"@ApplicationId",
 				System.Data.SqlDbType.Int,
 				0);
-				param6.Direction = ParameterDirection.Input;
+				paramApplicationId.Direction = ParameterDirection.Input;
 
 			// Order is return value, Name, Description, ItemType, BizRuleId, ApplicationId. It
 			// must stay in step with indices 0 to 5 in the accessors and with the argument order
 			// of AssignParameterValues.
-			SqlParameter[] ItemInsertSPParams = new SqlParameter[]
+			pParameters = new SqlParameter[]
 				{ 
-				param1,
-				param2,
-				param3,
-				param4,
-				param5,
-				param6 };
-
-			pParameters = ItemInsertSPParams;
+				paramRETURN_VALUE,
+				paramName,
+				paramDescription,
+				paramItemType,
+				paramBizRuleId,
+				paramApplicationId };
 
 		} // public ItemInsertSP()
 

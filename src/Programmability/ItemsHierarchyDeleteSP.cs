@@ -22,45 +22,43 @@ namespace NetSqlAzMan.Tdo.Programmability
 
 			// The return value holds slot 0, so ItemId, MemberOfItemId and ApplicationId follow at
 			// slots 1, 2 and 3.
-			SqlParameter param1 = 
+			SqlParameter paramRETURN_VALUE = 
 				new SqlParameter(
 				"@RETURN_VALUE",
 				System.Data.SqlDbType.Int,
 				0);
-				param1.Direction = ParameterDirection.ReturnValue;
+				paramRETURN_VALUE.Direction = ParameterDirection.ReturnValue;
 
-			SqlParameter param2 = 
+			SqlParameter paramItemId = 
 				new SqlParameter(
 				"@ItemId",
 				System.Data.SqlDbType.Int,
 				0);
-				param2.Direction = ParameterDirection.Input;
+				paramItemId.Direction = ParameterDirection.Input;
 
-			SqlParameter param3 = 
+			SqlParameter paramMemberOfItemId = 
 				new SqlParameter(
 				"@MemberOfItemId",
 				System.Data.SqlDbType.Int,
 				0);
-				param3.Direction = ParameterDirection.Input;
+				paramMemberOfItemId.Direction = ParameterDirection.Input;
 
-			SqlParameter param4 = 
+			SqlParameter paramApplicationId = 
 				new SqlParameter(
 				"@ApplicationId",
 				System.Data.SqlDbType.Int,
 				0);
-				param4.Direction = ParameterDirection.Input;
+				paramApplicationId.Direction = ParameterDirection.Input;
 
 			// Order is return value, ItemId, MemberOfItemId, ApplicationId. ItemId and
 			// MemberOfItemId have the same type, so swapping them compiles and silently targets
 			// the reverse link.
-			SqlParameter[] ItemsHierarchyDeleteSPParams = new SqlParameter[]
+			pParameters = new SqlParameter[]
 				{ 
-				param1,
-				param2,
-				param3,
-				param4 };
-
-			pParameters = ItemsHierarchyDeleteSPParams;
+				paramRETURN_VALUE,
+				paramItemId,
+				paramMemberOfItemId,
+				paramApplicationId };
 
 		} // public ItemsHierarchyDeleteSP()
 

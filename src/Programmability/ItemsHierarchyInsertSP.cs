@@ -21,45 +21,43 @@ namespace NetSqlAzMan.Tdo.Programmability
 			procedurename = "ItemsHierarchyInsert";
 
 			// The return value holds slot 0, and the accessors read the inputs from slots 1 to 3.
-			SqlParameter param1 = 
+			SqlParameter paramRETURN_VALUE = 
 				new SqlParameter(
 				"@RETURN_VALUE",
 				System.Data.SqlDbType.Int,
 				0);
-				param1.Direction = ParameterDirection.ReturnValue;
+				paramRETURN_VALUE.Direction = ParameterDirection.ReturnValue;
 
-			SqlParameter param2 = 
+			SqlParameter paramItemId = 
 				new SqlParameter(
 				"@ItemId",
 				System.Data.SqlDbType.Int,
 				0);
-				param2.Direction = ParameterDirection.Input;
+				paramItemId.Direction = ParameterDirection.Input;
 
-			SqlParameter param3 = 
+			SqlParameter paramMemberOfItemId = 
 				new SqlParameter(
 				"@MemberOfItemId",
 				System.Data.SqlDbType.Int,
 				0);
-				param3.Direction = ParameterDirection.Input;
+				paramMemberOfItemId.Direction = ParameterDirection.Input;
 
-			SqlParameter param4 = 
+			SqlParameter paramApplicationId = 
 				new SqlParameter(
 				"@ApplicationId",
 				System.Data.SqlDbType.Int,
 				0);
-				param4.Direction = ParameterDirection.Input;
+				paramApplicationId.Direction = ParameterDirection.Input;
 
 			// Order is return value, ItemId, MemberOfItemId, ApplicationId. The two item ids have
 			// the same type, so swapping them compiles and creates the link in the opposite
 			// direction.
-			SqlParameter[] ItemsHierarchyInsertSPParams = new SqlParameter[]
+			pParameters = new SqlParameter[]
 				{ 
-				param1,
-				param2,
-				param3,
-				param4 };
-
-			pParameters = ItemsHierarchyInsertSPParams;
+				paramRETURN_VALUE,
+				paramItemId,
+				paramMemberOfItemId,
+				paramApplicationId };
 
 		} // public ItemsHierarchyInsertSP()
 
