@@ -19,27 +19,27 @@ namespace NetSqlAzMan.Tdo.Programmability {
             this.pName = "CreateAuthorizationAttribute";
             // Slot 0 always holds the procedure's return value, so the argument arrays passed to
             // the base class start at slot 1 and never include it.
-            SqlParameter p1 = new SqlParameter("@RETURN_VALUE", SqlDbType.Int, 0);
-            p1.Direction = ParameterDirection.ReturnValue;
-            SqlParameter p2 = new SqlParameter("@AUTHORIZATIONID", SqlDbType.Int, 0);
-            p2.Direction = ParameterDirection.Input;
-            SqlParameter p3 = new SqlParameter("@ATTRIBUTEKEY", SqlDbType.VarChar, 255);
-            p3.Direction = ParameterDirection.Input;
-            SqlParameter p4 = new SqlParameter("@ATTRIBUTEVALUE", SqlDbType.VarChar, 4000);
-            p4.Direction = ParameterDirection.Input;
+            SqlParameter pReturnValue = new SqlParameter("@RETURN_VALUE", SqlDbType.Int, 0);
+            pReturnValue.Direction = ParameterDirection.ReturnValue;
+            SqlParameter pAuthorizationid = new SqlParameter("@AUTHORIZATIONID", SqlDbType.Int, 0);
+            pAuthorizationid.Direction = ParameterDirection.Input;
+            SqlParameter pAttributekey = new SqlParameter("@ATTRIBUTEKEY", SqlDbType.VarChar, 255);
+            pAttributekey.Direction = ParameterDirection.Input;
+            SqlParameter pAttributevalue = new SqlParameter("@ATTRIBUTEVALUE", SqlDbType.VarChar, 4000);
+            pAttributevalue.Direction = ParameterDirection.Input;
             // InputOutput lets the caller pass a value in and read back what the procedure
             // assigns, through pAuthorizationattributeid after execution.
-            SqlParameter p5 = new SqlParameter("@AUTHORIZATIONATTRIBUTEID", SqlDbType.Int, 0);
-            p5.Direction = ParameterDirection.InputOutput;
+            SqlParameter pAuthorizationattributeid = new SqlParameter("@AUTHORIZATIONATTRIBUTEID", SqlDbType.Int, 0);
+            pAuthorizationattributeid.Direction = ParameterDirection.InputOutput;
             // The array order is the contract: every property getter and every
             // AssignParameterValues call indexes by position, so inserting or reordering a
             // parameter shifts all of them.
             base.pParameters = new SqlParameter[5];
-            base.pParameters[0] = p1;
-            base.pParameters[1] = p2;
-            base.pParameters[2] = p3;
-            base.pParameters[3] = p4;
-            base.pParameters[4] = p5;
+            base.pParameters[0] = pReturnValue;
+            base.pParameters[1] = pAuthorizationid;
+            base.pParameters[2] = pAttributekey;
+            base.pParameters[3] = pAttributevalue;
+            base.pParameters[4] = pAuthorizationattributeid;
         }
         
         public CreateauthorizationattributeSP(ITdoHelper pTdoHelper) : 

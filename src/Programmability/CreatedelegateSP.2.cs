@@ -17,47 +17,47 @@ namespace NetSqlAzMan.Tdo.Programmability {
         public CreatedelegateSP() {
             this.pSchemaName = "dbo";
             this.pName = "CreateDelegate";
-            SqlParameter p1 = new SqlParameter("@RETURN_VALUE", SqlDbType.Int, 0);
-            p1.Direction = ParameterDirection.ReturnValue;
-            SqlParameter p2 = new SqlParameter("@ITEMID", SqlDbType.Int, 0);
-            p2.Direction = ParameterDirection.Input;
+            SqlParameter pReturnValue = new SqlParameter("@RETURN_VALUE", SqlDbType.Int, 0);
+            pReturnValue.Direction = ParameterDirection.ReturnValue;
+            SqlParameter pItemid = new SqlParameter("@ITEMID", SqlDbType.Int, 0);
+            pItemid.Direction = ParameterDirection.Input;
             // SID binary parameters are capped at 85 bytes; longer values are truncated or
             // rejected when the command runs.
-            SqlParameter p3 = new SqlParameter("@OWNERSID", SqlDbType.VarBinary, 85);
-            p3.Direction = ParameterDirection.Input;
+            SqlParameter pOwnersid = new SqlParameter("@OWNERSID", SqlDbType.VarBinary, 85);
+            pOwnersid.Direction = ParameterDirection.Input;
             // The "where defined" and authorization type values are single bytes, 0 to 255, passed
             // through unchanged; their meanings are defined by the procedure.
-            SqlParameter p4 = new SqlParameter("@OWNERSIDWHEREDEFINED", SqlDbType.TinyInt, 0);
-            p4.Direction = ParameterDirection.Input;
-            SqlParameter p5 = new SqlParameter("@DELEGATEDUSERSID", SqlDbType.VarBinary, 85);
-            p5.Direction = ParameterDirection.Input;
-            SqlParameter p6 = new SqlParameter("@SIDWHEREDEFINED", SqlDbType.TinyInt, 0);
-            p6.Direction = ParameterDirection.Input;
-            SqlParameter p7 = new SqlParameter("@AUTHORIZATIONTYPE", SqlDbType.TinyInt, 0);
-            p7.Direction = ParameterDirection.Input;
+            SqlParameter pOwnersidwheredefined = new SqlParameter("@OWNERSIDWHEREDEFINED", SqlDbType.TinyInt, 0);
+            pOwnersidwheredefined.Direction = ParameterDirection.Input;
+            SqlParameter pDelegatedusersid = new SqlParameter("@DELEGATEDUSERSID", SqlDbType.VarBinary, 85);
+            pDelegatedusersid.Direction = ParameterDirection.Input;
+            SqlParameter pSidwheredefined = new SqlParameter("@SIDWHEREDEFINED", SqlDbType.TinyInt, 0);
+            pSidwheredefined.Direction = ParameterDirection.Input;
+            SqlParameter pAuthorizationtype = new SqlParameter("@AUTHORIZATIONTYPE", SqlDbType.TinyInt, 0);
+            pAuthorizationtype.Direction = ParameterDirection.Input;
             // The validity bounds use the SQL datetime type, so values outside its range (earliest
             // 1753-01-01) cannot be sent; a null SqlDateTime leaves that bound open.
-            SqlParameter p8 = new SqlParameter("@VALIDFROM", SqlDbType.DateTime, 0);
-            p8.Direction = ParameterDirection.Input;
-            SqlParameter p9 = new SqlParameter("@VALIDTO", SqlDbType.DateTime, 0);
-            p9.Direction = ParameterDirection.Input;
+            SqlParameter pValidfrom = new SqlParameter("@VALIDFROM", SqlDbType.DateTime, 0);
+            pValidfrom.Direction = ParameterDirection.Input;
+            SqlParameter pValidto = new SqlParameter("@VALIDTO", SqlDbType.DateTime, 0);
+            pValidto.Direction = ParameterDirection.Input;
             // The new authorization id comes back through this InputOutput slot, read via
             // pAuthorizationid.
-            SqlParameter p10 = new SqlParameter("@AUTHORIZATIONID", SqlDbType.Int, 0);
-            p10.Direction = ParameterDirection.InputOutput;
+            SqlParameter pAuthorizationid = new SqlParameter("@AUTHORIZATIONID", SqlDbType.Int, 0);
+            pAuthorizationid.Direction = ParameterDirection.InputOutput;
             // Ten slots: slot 0 is the return value and slots 1 to 9 follow the argument order of
             // the public methods.
             base.pParameters = new SqlParameter[10];
-            base.pParameters[0] = p1;
-            base.pParameters[1] = p2;
-            base.pParameters[2] = p3;
-            base.pParameters[3] = p4;
-            base.pParameters[4] = p5;
-            base.pParameters[5] = p6;
-            base.pParameters[6] = p7;
-            base.pParameters[7] = p8;
-            base.pParameters[8] = p9;
-            base.pParameters[9] = p10;
+            base.pParameters[0] = pReturnValue;
+            base.pParameters[1] = pItemid;
+            base.pParameters[2] = pOwnersid;
+            base.pParameters[3] = pOwnersidwheredefined;
+            base.pParameters[4] = pDelegatedusersid;
+            base.pParameters[5] = pSidwheredefined;
+            base.pParameters[6] = pAuthorizationtype;
+            base.pParameters[7] = pValidfrom;
+            base.pParameters[8] = pValidto;
+            base.pParameters[9] = pAuthorizationid;
         }
         
         public CreatedelegateSP(ITdoHelper pTdoHelper) : 

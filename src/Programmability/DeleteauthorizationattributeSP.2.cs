@@ -17,15 +17,15 @@ namespace NetSqlAzMan.Tdo.Programmability {
         public DeleteauthorizationattributeSP() {
             this.pSchemaName = "dbo";
             this.pName = "DeleteAuthorizationAttribute";
-            SqlParameter p1 = new SqlParameter("@RETURN_VALUE", SqlDbType.Int, 0);
-            p1.Direction = ParameterDirection.ReturnValue;
-            SqlParameter p2 = new SqlParameter("@AUTHORIZATIONATTRIBUTEID", SqlDbType.Int, 0);
-            p2.Direction = ParameterDirection.Input;
+            SqlParameter pReturnValue = new SqlParameter("@RETURN_VALUE", SqlDbType.Int, 0);
+            pReturnValue.Direction = ParameterDirection.ReturnValue;
+            SqlParameter pAuthorizationattributeid = new SqlParameter("@AUTHORIZATIONATTRIBUTEID", SqlDbType.Int, 0);
+            pAuthorizationattributeid.Direction = ParameterDirection.Input;
             // Two slots: slot 0 is the return value and slot 1 the attribute id; the
             // single-element arrays below map to slot 1.
             base.pParameters = new SqlParameter[2];
-            base.pParameters[0] = p1;
-            base.pParameters[1] = p2;
+            base.pParameters[0] = pReturnValue;
+            base.pParameters[1] = pAuthorizationattributeid;
         }
         
         public DeleteauthorizationattributeSP(ITdoHelper pTdoHelper) : 

@@ -60,11 +60,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 			{
 				// This getter unboxes to int before wrapping, so it throws if read while the value
 				// is still DBNull or unset, for example before any execute call.
-				return (SqlInt32)(int)(((SqlParameter)this.pParameters[0]).Value);
+				return (SqlInt32)(int)this.pParameters[0].Value;
 			}
 			set
 			{
-				((SqlParameter)this.pParameters[0]).Value = value;
+				this.pParameters[0].Value = value;
 			}
 		}
 
@@ -76,11 +76,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 				// The value stored here is the SqlInt32 put in by the setter or the assignment
 				// methods. The cast only succeeds while that boxed SqlInt32 is still what the
 				// parameter holds.
-				return (SqlInt32)(((SqlParameter)this.pParameters[1]).Value);
+				return (SqlInt32)this.pParameters[1].Value;
 			}
 			set
 			{
-				((SqlParameter)this.pParameters[1]).Value = value;
+				this.pParameters[1].Value = value;
 			}
 		}
 
@@ -89,11 +89,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 		{
 			get
 			{
-				return (SqlBinary)(((SqlParameter)this.pParameters[2]).Value);
+				return (SqlBinary)this.pParameters[2].Value;
 			}
 			set
 			{
-				((SqlParameter)this.pParameters[2]).Value = value;
+				this.pParameters[2].Value = value;
 			}
 		}
 
@@ -111,8 +111,8 @@ namespace NetSqlAzMan.Tdo.Programmability
 				// The array holds only the inputs, two of them, in the same order as
 				// pParameters[1..2]; the return value slot is not part of it.
 				INullable[] parameterValues = new INullable[2];
-				parameterValues[0] = (SqlInt32)AuthorizationidValue;
-				parameterValues[1] = (SqlBinary)OwnersidValue;
+				parameterValues[0] = AuthorizationidValue;
+				parameterValues[1] = OwnersidValue;
 				base.AssignParameterValues(parameterValues);
 			}
 			catch ( Exception ) 
@@ -136,10 +136,10 @@ namespace NetSqlAzMan.Tdo.Programmability
 				// Values are assigned again on every call, so each execution uses only the
 				// arguments passed in and never values left over from an earlier call.
 				INullable[] parameterValues = new INullable[2];
-				parameterValues[0] = (SqlInt32)AuthorizationidValue;
-				parameterValues[1] = (SqlBinary)OwnersidValue;
+				parameterValues[0] = AuthorizationidValue;
+				parameterValues[1] = OwnersidValue;
 				base.AssignParameterValues(parameterValues);
-				return (int)(base.ExecuteNonQuery());
+				return base.ExecuteNonQuery();
 			}
 			catch ( Exception ) 
 			{
@@ -158,10 +158,10 @@ namespace NetSqlAzMan.Tdo.Programmability
 			try
 			{
 				INullable[] parameterValues = new INullable[2];
-				parameterValues[0] = (SqlInt32)AuthorizationidValue;
-				parameterValues[1] = (SqlBinary)OwnersidValue;
+				parameterValues[0] = AuthorizationidValue;
+				parameterValues[1] = OwnersidValue;
 				base.AssignParameterValues(parameterValues);
-				return (object)(base.ExecuteScalar());
+				return base.ExecuteScalar();
 			}
 			catch ( Exception ) 
 			{
@@ -180,10 +180,10 @@ namespace NetSqlAzMan.Tdo.Programmability
 			try
 			{
 				INullable[] parameterValues = new INullable[2];
-				parameterValues[0] = (SqlInt32)AuthorizationidValue;
-				parameterValues[1] = (SqlBinary)OwnersidValue;
+				parameterValues[0] = AuthorizationidValue;
+				parameterValues[1] = OwnersidValue;
 				base.AssignParameterValues(parameterValues);
-				return (System.Data.DataSet)(base.FillDataSet());
+				return base.FillDataSet();
 			}
 			catch ( Exception ) 
 			{
@@ -202,10 +202,10 @@ namespace NetSqlAzMan.Tdo.Programmability
 			try
 			{
 				INullable[] parameterValues = new INullable[2];
-				parameterValues[0] = (SqlInt32)AuthorizationidValue;
-				parameterValues[1] = (SqlBinary)OwnersidValue;
+				parameterValues[0] = AuthorizationidValue;
+				parameterValues[1] = OwnersidValue;
 				base.AssignParameterValues(parameterValues);
-				return (System.Data.DataTable)(base.FillDataTable());
+				return base.FillDataTable();
 			}
 			catch ( Exception ) 
 			{

@@ -63,11 +63,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 			{
 				// Reading this before an execution has filled the return value fails, because the
 				// (int) unboxing cannot handle DBNull.
-				return (SqlInt32)(int)(((SqlParameter)this.pParameters[0]).Value);
+				return (SqlInt32)(int)this.pParameters[0].Value;
 			}
 			set
 			{
-				((SqlParameter)this.pParameters[0]).Value = value;
+				this.pParameters[0].Value = value;
 			}
 		}
 
@@ -76,11 +76,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 		{
 			get
 			{
-				return (SqlInt32)(((SqlParameter)this.pParameters[1]).Value);
+				return (SqlInt32)this.pParameters[1].Value;
 			}
 			set
 			{
-				((SqlParameter)this.pParameters[1]).Value = value;
+				this.pParameters[1].Value = value;
 			}
 		}
 
@@ -91,11 +91,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 			{
 				// This works only while the parameter still holds the boxed SqlString set through
 				// this class. A plain string or DBNull placed in Value would make the cast throw.
-				return (SqlString)(((SqlParameter)this.pParameters[2]).Value);
+				return (SqlString)this.pParameters[2].Value;
 			}
 			set
 			{
-				((SqlParameter)this.pParameters[2]).Value = value;
+				this.pParameters[2].Value = value;
 			}
 		}
 
@@ -104,11 +104,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 		{
 			get
 			{
-				return (SqlString)(((SqlParameter)this.pParameters[3]).Value);
+				return (SqlString)this.pParameters[3].Value;
 			}
 			set
 			{
-				((SqlParameter)this.pParameters[3]).Value = value;
+				this.pParameters[3].Value = value;
 			}
 		}
 
@@ -126,11 +126,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 				// There are three inputs in procedure order: id, key, value. The length of the
 				// array and the order of its entries must stay in step with pParameters[1..3].
 				INullable[] parameterValues = new INullable[3];
-				parameterValues[0] = (SqlInt32)AuthorizationattributeidValue;
-				parameterValues[1] = (SqlString)AttributekeyValue;
+				parameterValues[0] = AuthorizationattributeidValue;
+				parameterValues[1] = AttributekeyValue;
 				// SqlString.Null is a valid entry here, since INullable lets the base class tell a
 				// SQL NULL apart from a missing value.
-				parameterValues[2] = (SqlString)AttributevalueValue;
+				parameterValues[2] = AttributevalueValue;
 				base.AssignParameterValues(parameterValues);
 			}
 			catch ( Exception ) 
@@ -150,11 +150,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 			try
 			{
 				INullable[] parameterValues = new INullable[3];
-				parameterValues[0] = (SqlInt32)AuthorizationattributeidValue;
-				parameterValues[1] = (SqlString)AttributekeyValue;
-				parameterValues[2] = (SqlString)AttributevalueValue;
+				parameterValues[0] = AuthorizationattributeidValue;
+				parameterValues[1] = AttributekeyValue;
+				parameterValues[2] = AttributevalueValue;
 				base.AssignParameterValues(parameterValues);
-				return (int)(base.ExecuteNonQuery());
+				return base.ExecuteNonQuery();
 			}
 			catch ( Exception ) 
 			{
@@ -175,11 +175,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 				// Each execute variant repeats the full assignment, so the four entry points
 				// behave the same whatever was assigned before.
 				INullable[] parameterValues = new INullable[3];
-				parameterValues[0] = (SqlInt32)AuthorizationattributeidValue;
-				parameterValues[1] = (SqlString)AttributekeyValue;
-				parameterValues[2] = (SqlString)AttributevalueValue;
+				parameterValues[0] = AuthorizationattributeidValue;
+				parameterValues[1] = AttributekeyValue;
+				parameterValues[2] = AttributevalueValue;
 				base.AssignParameterValues(parameterValues);
-				return (object)(base.ExecuteScalar());
+				return base.ExecuteScalar();
 			}
 			catch ( Exception ) 
 			{
@@ -200,11 +200,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 			try
 			{
 				INullable[] parameterValues = new INullable[3];
-				parameterValues[0] = (SqlInt32)AuthorizationattributeidValue;
-				parameterValues[1] = (SqlString)AttributekeyValue;
-				parameterValues[2] = (SqlString)AttributevalueValue;
+				parameterValues[0] = AuthorizationattributeidValue;
+				parameterValues[1] = AttributekeyValue;
+				parameterValues[2] = AttributevalueValue;
 				base.AssignParameterValues(parameterValues);
-				return (System.Data.DataSet)(base.FillDataSet());
+				return base.FillDataSet();
 			}
 			catch ( Exception ) 
 			{
@@ -223,11 +223,11 @@ namespace NetSqlAzMan.Tdo.Programmability
 			try
 			{
 				INullable[] parameterValues = new INullable[3];
-				parameterValues[0] = (SqlInt32)AuthorizationattributeidValue;
-				parameterValues[1] = (SqlString)AttributekeyValue;
-				parameterValues[2] = (SqlString)AttributevalueValue;
+				parameterValues[0] = AuthorizationattributeidValue;
+				parameterValues[1] = AttributekeyValue;
+				parameterValues[2] = AttributevalueValue;
 				base.AssignParameterValues(parameterValues);
-				return (System.Data.DataTable)(base.FillDataTable());
+				return base.FillDataTable();
 			}
 			catch ( Exception ) 
 			{
