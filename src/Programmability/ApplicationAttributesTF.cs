@@ -80,8 +80,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = ApplicationAttributeId.Value;
-				if (Retval.IsNull) return 0;
+				if (ApplicationAttributeId.Value.IsNull) return 0;
 				return ApplicationAttributeId.Value.Value; 
             }
             set { ApplicationAttributeId.Value = value; }
@@ -101,8 +100,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = ApplicationId.Value;
-				if (Retval.IsNull) return 0;
+				if (ApplicationId.Value.IsNull) return 0;
 				return ApplicationId.Value.Value; 
             }
             set { ApplicationId.Value = value; }
@@ -122,8 +120,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = AttributeKey.Value;
-				if (Retval.IsNull) return string.Empty;
+				if (AttributeKey.Value.IsNull) return string.Empty;
 				return AttributeKey.Value.Value; 
             }
             set { AttributeKey.Value = value; }
@@ -143,9 +140,8 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = AttributeValue.Value;
 				// A null value reads as an empty string, so a null and an empty value look alike.
-				if (Retval.IsNull) return string.Empty;
+				if (AttributeValue.Value.IsNull) return string.Empty;
 				return AttributeValue.Value.Value; 
             }
             set { AttributeValue.Value = value; }

@@ -84,8 +84,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = ApplicationGroupMemberId.Value;
-				if (Retval.IsNull) return 0;
+				if (ApplicationGroupMemberId.Value.IsNull) return 0;
 				return ApplicationGroupMemberId.Value.Value; 
             }
             set { ApplicationGroupMemberId.Value = value; }
@@ -105,8 +104,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = ApplicationGroupId.Value;
-				if (Retval.IsNull) return 0;
+				if (ApplicationGroupId.Value.IsNull) return 0;
 				return ApplicationGroupId.Value.Value; 
             }
             set { ApplicationGroupId.Value = value; }
@@ -126,10 +124,9 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlBinary Retval = objectSid.Value;
 				// A null SID gives a new zero-length array on each read, never null, so callers
 				// can check Length without a null test.
-				if (Retval.IsNull) return new Byte[0];
+				if (objectSid.Value.IsNull) return new Byte[0];
 				return objectSid.Value.Value; 
             }
             set { objectSid.Value = value; }
@@ -149,8 +146,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlByte Retval = WhereDefined.Value;
-				if (Retval.IsNull) return 0;
+				if (WhereDefined.Value.IsNull) return 0;
 				return WhereDefined.Value.Value; 
             }
             set { WhereDefined.Value = value; }
@@ -170,9 +166,8 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlBoolean Retval = IsMember.Value;
 				// A null IsMember reads as false, the same as a stored false.
-				if (Retval.IsNull) return false;
+				if (IsMember.Value.IsNull) return false;
 				return IsMember.Value.Value; 
             }
             set { IsMember.Value = value; }

@@ -97,8 +97,7 @@ namespace NetSqlAzMan.Tdo.Programmability
             {
             	// A database null comes back as 0, so a null id and an id of 0 look the same
             	// through this property.
-            	System.Data.SqlTypes.SqlInt32 Retval = ApplicationGroupId.Value;
-				if (Retval.IsNull) return 0;
+				if (ApplicationGroupId.Value.IsNull) return 0;
 				return ApplicationGroupId.Value.Value; 
             }
             set { ApplicationGroupId.Value = value; }
@@ -118,8 +117,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = ApplicationId.Value;
-				if (Retval.IsNull) return 0;
+				if (ApplicationId.Value.IsNull) return 0;
 				return ApplicationId.Value.Value; 
             }
             set { ApplicationId.Value = value; }
@@ -139,10 +137,9 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlBinary Retval = objectSid.Value;
 				// A null SID gives a new zero-length array on each read, never null, so callers
 				// can check Length without a null test.
-				if (Retval.IsNull) return new Byte[0];
+				if (objectSid.Value.IsNull) return new Byte[0];
 				return objectSid.Value.Value; 
             }
             set { objectSid.Value = value; }
@@ -162,8 +159,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = Name.Value;
-				if (Retval.IsNull) return string.Empty;
+				if (Name.Value.IsNull) return string.Empty;
 				return Name.Value.Value; 
             }
             set { Name.Value = value; }
@@ -183,8 +179,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = Description.Value;
-				if (Retval.IsNull) return string.Empty;
+				if (Description.Value.IsNull) return string.Empty;
 				return Description.Value.Value; 
             }
             set { Description.Value = value; }
@@ -204,10 +199,9 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = LDapQuery.Value;
 				// A null LDapQuery reads as an empty string, so an empty query and a missing one
 				// look alike here.
-				if (Retval.IsNull) return string.Empty;
+				if (LDapQuery.Value.IsNull) return string.Empty;
 				return LDapQuery.Value.Value; 
             }
             set { LDapQuery.Value = value; }
@@ -227,9 +221,8 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlByte Retval = GroupType.Value;
 				// A null GroupType reads as 0, the same as a stored 0.
-				if (Retval.IsNull) return 0;
+				if (GroupType.Value.IsNull) return 0;
 				return GroupType.Value.Value; 
             }
             set { GroupType.Value = value; }

@@ -82,8 +82,7 @@ namespace NetSqlAzMan.Tdo.Programmability
             get 
             {
             	// A null id reads as 0, which cannot be told apart from a stored 0.
-            	System.Data.SqlTypes.SqlInt32 Retval = ApplicationPermissionId.Value;
-				if (Retval.IsNull) return 0;
+				if (ApplicationPermissionId.Value.IsNull) return 0;
 				return ApplicationPermissionId.Value.Value; 
             }
             set { ApplicationPermissionId.Value = value; }
@@ -103,8 +102,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = ApplicationId.Value;
-				if (Retval.IsNull) return 0;
+				if (ApplicationId.Value.IsNull) return 0;
 				return ApplicationId.Value.Value; 
             }
             set { ApplicationId.Value = value; }
@@ -124,8 +122,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = SqlUserOrRole.Value;
-				if (Retval.IsNull) return string.Empty;
+				if (SqlUserOrRole.Value.IsNull) return string.Empty;
 				return SqlUserOrRole.Value.Value; 
             }
             set { SqlUserOrRole.Value = value; }
@@ -145,9 +142,8 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlBoolean Retval = IsSqlRole.Value;
 				// A null IsSqlRole reads as false, so a missing flag looks like a stored false.
-				if (Retval.IsNull) return false;
+				if (IsSqlRole.Value.IsNull) return false;
 				return IsSqlRole.Value.Value; 
             }
             set { IsSqlRole.Value = value; }
@@ -167,9 +163,8 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlByte Retval = NetSqlAzManFixedServerRole.Value;
 				// A null NetSqlAzManFixedServerRole reads as 0, the same as a stored 0.
-				if (Retval.IsNull) return 0;
+				if (NetSqlAzManFixedServerRole.Value.IsNull) return 0;
 				return NetSqlAzManFixedServerRole.Value.Value; 
             }
             set { NetSqlAzManFixedServerRole.Value = value; }

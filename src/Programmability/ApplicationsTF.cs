@@ -80,8 +80,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = ApplicationId.Value;
-				if (Retval.IsNull) return 0;
+				if (ApplicationId.Value.IsNull) return 0;
 				return ApplicationId.Value.Value; 
             }
             set { ApplicationId.Value = value; }
@@ -102,8 +101,7 @@ namespace NetSqlAzMan.Tdo.Programmability
             get 
             {
             	// A null StoreId reads as 0, the same as a stored 0.
-            	System.Data.SqlTypes.SqlInt32 Retval = StoreId.Value;
-				if (Retval.IsNull) return 0;
+				if (StoreId.Value.IsNull) return 0;
 				return StoreId.Value.Value; 
             }
             set { StoreId.Value = value; }
@@ -123,9 +121,8 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = Name.Value;
 				// Null text reads as an empty string, so a null and an empty value look alike.
-				if (Retval.IsNull) return string.Empty;
+				if (Name.Value.IsNull) return string.Empty;
 				return Name.Value.Value; 
             }
             set { Name.Value = value; }
@@ -145,8 +142,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = Description.Value;
-				if (Retval.IsNull) return string.Empty;
+				if (Description.Value.IsNull) return string.Empty;
 				return Description.Value.Value; 
             }
             set { Description.Value = value; }

@@ -78,8 +78,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = AuthorizationAttributeId.Value;
-				if (Retval.IsNull) return 0;
+				if (AuthorizationAttributeId.Value.IsNull) return 0;
 				return AuthorizationAttributeId.Value.Value; 
             }
             set { AuthorizationAttributeId.Value = value; }
@@ -100,8 +99,7 @@ namespace NetSqlAzMan.Tdo.Programmability
             get 
             {
             	// A null AuthorizationId reads as 0, which looks the same as a stored 0.
-            	System.Data.SqlTypes.SqlInt32 Retval = AuthorizationId.Value;
-				if (Retval.IsNull) return 0;
+				if (AuthorizationId.Value.IsNull) return 0;
 				return AuthorizationId.Value.Value; 
             }
             set { AuthorizationId.Value = value; }
@@ -121,8 +119,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = AttributeKey.Value;
-				if (Retval.IsNull) return string.Empty;
+				if (AttributeKey.Value.IsNull) return string.Empty;
 				return AttributeKey.Value.Value; 
             }
             set { AttributeKey.Value = value; }
@@ -142,10 +139,9 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = AttributeValue.Value;
 				// A null AttributeValue reads as an empty string, so a missing value and an empty
 				// one look alike.
-				if (Retval.IsNull) return string.Empty;
+				if (AttributeValue.Value.IsNull) return string.Empty;
 				return AttributeValue.Value.Value; 
             }
             set { AttributeValue.Value = value; }

@@ -73,8 +73,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = ItemId.Value;
-				if (Retval.IsNull) return 0;
+				if (ItemId.Value.IsNull) return 0;
 				return ItemId.Value.Value; 
             }
             set { ItemId.Value = value; }
@@ -94,9 +93,8 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = MemberOfItemId.Value;
 				// A null MemberOfItemId reads as 0, the same as a stored 0.
-				if (Retval.IsNull) return 0;
+				if (MemberOfItemId.Value.IsNull) return 0;
 				return MemberOfItemId.Value.Value; 
             }
             set { MemberOfItemId.Value = value; }

@@ -88,8 +88,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = ItemId.Value;
-				if (Retval.IsNull) return 0;
+				if (ItemId.Value.IsNull) return 0;
 				return ItemId.Value.Value; 
             }
             set { ItemId.Value = value; }
@@ -109,8 +108,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = ApplicationId.Value;
-				if (Retval.IsNull) return 0;
+				if (ApplicationId.Value.IsNull) return 0;
 				return ApplicationId.Value.Value; 
             }
             set { ApplicationId.Value = value; }
@@ -130,8 +128,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = Name.Value;
-				if (Retval.IsNull) return string.Empty;
+				if (Name.Value.IsNull) return string.Empty;
 				return Name.Value.Value; 
             }
             set { Name.Value = value; }
@@ -151,8 +148,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = Description.Value;
-				if (Retval.IsNull) return string.Empty;
+				if (Description.Value.IsNull) return string.Empty;
 				return Description.Value.Value; 
             }
             set { Description.Value = value; }
@@ -172,9 +168,8 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlByte Retval = ItemType.Value;
 				// A null ItemType reads as 0, the same as a stored 0.
-				if (Retval.IsNull) return 0;
+				if (ItemType.Value.IsNull) return 0;
 				return ItemType.Value.Value; 
             }
             set { ItemType.Value = value; }
@@ -194,10 +189,9 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = BizRuleId.Value;
 				// An item with no business rule reads as 0 here; check BizRuleId.Value.IsNull
 				// to tell it apart.
-				if (Retval.IsNull) return 0;
+				if (BizRuleId.Value.IsNull) return 0;
 				return BizRuleId.Value.Value; 
             }
             set { BizRuleId.Value = value; }

@@ -80,8 +80,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = StoreAttributeId.Value;
-				if (Retval.IsNull) return 0;
+				if (StoreAttributeId.Value.IsNull) return 0;
 				return StoreAttributeId.Value.Value; 
             }
             set { StoreAttributeId.Value = value; }
@@ -101,8 +100,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = StoreId.Value;
-				if (Retval.IsNull) return 0;
+				if (StoreId.Value.IsNull) return 0;
 				return StoreId.Value.Value; 
             }
             set { StoreId.Value = value; }
@@ -122,8 +120,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = AttributeKey.Value;
-				if (Retval.IsNull) return string.Empty;
+				if (AttributeKey.Value.IsNull) return string.Empty;
 				return AttributeKey.Value.Value; 
             }
             set { AttributeKey.Value = value; }
@@ -143,9 +140,8 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = AttributeValue.Value;
 				// A null value reads as an empty string, so a null and an empty value look alike.
-				if (Retval.IsNull) return string.Empty;
+				if (AttributeValue.Value.IsNull) return string.Empty;
 				return AttributeValue.Value.Value; 
             }
             set { AttributeValue.Value = value; }

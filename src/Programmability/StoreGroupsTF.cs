@@ -92,8 +92,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = StoreGroupId.Value;
-				if (Retval.IsNull) return 0;
+				if (StoreGroupId.Value.IsNull) return 0;
 				return StoreGroupId.Value.Value; 
             }
             set { StoreGroupId.Value = value; }
@@ -113,8 +112,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = StoreId.Value;
-				if (Retval.IsNull) return 0;
+				if (StoreId.Value.IsNull) return 0;
 				return StoreId.Value.Value; 
             }
             set { StoreId.Value = value; }
@@ -134,10 +132,9 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlBinary Retval = objectSid.Value;
 				// A null SID gives a new zero-length array on each read, never null, so callers
 				// can check Length without a null test.
-				if (Retval.IsNull) return new Byte[0];
+				if (objectSid.Value.IsNull) return new Byte[0];
 				return objectSid.Value.Value; 
             }
             set { objectSid.Value = value; }
@@ -157,8 +154,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = Name.Value;
-				if (Retval.IsNull) return string.Empty;
+				if (Name.Value.IsNull) return string.Empty;
 				return Name.Value.Value; 
             }
             set { Name.Value = value; }
@@ -178,8 +174,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = Description.Value;
-				if (Retval.IsNull) return string.Empty;
+				if (Description.Value.IsNull) return string.Empty;
 				return Description.Value.Value; 
             }
             set { Description.Value = value; }
@@ -199,10 +194,9 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = LDapQuery.Value;
 				// A null LDapQuery reads as an empty string, so an empty query and a missing one
 				// look alike here.
-				if (Retval.IsNull) return string.Empty;
+				if (LDapQuery.Value.IsNull) return string.Empty;
 				return LDapQuery.Value.Value; 
             }
             set { LDapQuery.Value = value; }
@@ -222,9 +216,8 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlByte Retval = GroupType.Value;
 				// A null GroupType reads as 0, the same as a stored 0.
-				if (Retval.IsNull) return 0;
+				if (GroupType.Value.IsNull) return 0;
 				return GroupType.Value.Value; 
             }
             set { GroupType.Value = value; }

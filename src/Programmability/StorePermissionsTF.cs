@@ -81,8 +81,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = StorePermissionId.Value;
-				if (Retval.IsNull) return 0;
+				if (StorePermissionId.Value.IsNull) return 0;
 				return StorePermissionId.Value.Value; 
             }
             set { StorePermissionId.Value = value; }
@@ -102,8 +101,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlInt32 Retval = StoreId.Value;
-				if (Retval.IsNull) return 0;
+				if (StoreId.Value.IsNull) return 0;
 				return StoreId.Value.Value; 
             }
             set { StoreId.Value = value; }
@@ -123,8 +121,7 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlString Retval = SqlUserOrRole.Value;
-				if (Retval.IsNull) return string.Empty;
+				if (SqlUserOrRole.Value.IsNull) return string.Empty;
 				return SqlUserOrRole.Value.Value; 
             }
             set { SqlUserOrRole.Value = value; }
@@ -144,9 +141,8 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlBoolean Retval = IsSqlRole.Value;
 				// A null IsSqlRole reads as false, the same as a stored false.
-				if (Retval.IsNull) return false;
+				if (IsSqlRole.Value.IsNull) return false;
 				return IsSqlRole.Value.Value; 
             }
             set { IsSqlRole.Value = value; }
@@ -166,9 +162,8 @@ namespace NetSqlAzMan.Tdo.Programmability
         {
             get 
             {
-            	System.Data.SqlTypes.SqlByte Retval = NetSqlAzManFixedServerRole.Value;
 				// A null NetSqlAzManFixedServerRole reads as 0, the same as a stored 0.
-				if (Retval.IsNull) return 0;
+				if (NetSqlAzManFixedServerRole.Value.IsNull) return 0;
 				return NetSqlAzManFixedServerRole.Value.Value; 
             }
             set { NetSqlAzManFixedServerRole.Value = value; }
