@@ -86,8 +86,7 @@ namespace NetSqlAzMan.Tdo.Entities {
             get {
                 // A database null reads back as 0, so a null key cannot be told apart from a
                 // stored 0 here.
-                System.Data.SqlTypes.SqlInt32 data = this.LogId.Value;
-                return (data.IsNull ? ( 0 ) : (int) this.LogId.Value);
+                return (this.LogId.Value.IsNull ? ( 0 ) : (int) this.LogId.Value);
             }
             set {
                 this.LogId.Value = value;
@@ -114,10 +113,9 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("LogTime")]
         public virtual global::System.DateTime LogTime_Value {
             get {
-                System.Data.SqlTypes.SqlDateTime data = this.LogTime.Value;
                 // A null LogTime reads as DateTime.MinValue; check LogTime.Value.IsNull to tell it
                 // apart from a stored time.
-                return (data.IsNull ? ( global::System.DateTime.MinValue ) : (global::System.DateTime) this.LogTime.Value);
+                return (this.LogTime.Value.IsNull ? ( global::System.DateTime.MinValue ) : (global::System.DateTime) this.LogTime.Value);
             }
             set {
                 this.LogTime.Value = value;
@@ -144,10 +142,9 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("Message")]
         public virtual string Message_Value {
             get {
-                System.Data.SqlTypes.SqlString data = this.Message.Value;
                 // A null Message reads as string.Empty, so a null and an empty message look the
                 // same to callers of this property.
-                return (data.IsNull ? ( string.Empty ) : (string) this.Message.Value);
+                return (this.Message.Value.IsNull ? ( string.Empty ) : (string) this.Message.Value);
             }
             set {
                 this.Message.Value = value;

@@ -80,8 +80,7 @@ namespace NetSqlAzMan.Tdo.Entities {
         public virtual string SettingName_Value {
             get {
                 // A null name reads back as string.Empty.
-                System.Data.SqlTypes.SqlString data = this.SettingName.Value;
-                return (data.IsNull ? ( string.Empty ) : (string) this.SettingName.Value);
+                return (this.SettingName.Value.IsNull ? ( string.Empty ) : (string) this.SettingName.Value);
             }
             set {
                 this.SettingName.Value = value;
@@ -108,10 +107,9 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("SettingValue")]
         public virtual string SettingValue_Value {
             get {
-                System.Data.SqlTypes.SqlString data = this.SettingValue.Value;
                 // A null SettingValue reads as string.Empty, so a null and an empty value look the
                 // same to callers of this property.
-                return (data.IsNull ? ( string.Empty ) : (string) this.SettingValue.Value);
+                return (this.SettingValue.Value.IsNull ? ( string.Empty ) : (string) this.SettingValue.Value);
             }
             set {
                 this.SettingValue.Value = value;

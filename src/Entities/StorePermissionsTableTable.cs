@@ -90,8 +90,7 @@ namespace NetSqlAzMan.Tdo.Entities {
             get {
                 // A database null reads back as 0, so a null key cannot be told apart from a
                 // stored 0 here.
-                System.Data.SqlTypes.SqlInt32 data = this.StorePermissionId.Value;
-                return (data.IsNull ? ( 0 ) : (int) this.StorePermissionId.Value);
+                return (this.StorePermissionId.Value.IsNull ? ( 0 ) : (int) this.StorePermissionId.Value);
             }
             set {
                 this.StorePermissionId.Value = value;
@@ -119,8 +118,7 @@ namespace NetSqlAzMan.Tdo.Entities {
         public virtual int StoreId_Value {
             get {
                 // A null StoreId reads as 0, in the same way as the key above.
-                System.Data.SqlTypes.SqlInt32 data = this.StoreId.Value;
-                return (data.IsNull ? ( 0 ) : (int) this.StoreId.Value);
+                return (this.StoreId.Value.IsNull ? ( 0 ) : (int) this.StoreId.Value);
             }
             set {
                 this.StoreId.Value = value;
@@ -147,10 +145,9 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("SqlUserOrRole")]
         public virtual string SqlUserOrRole_Value {
             get {
-                System.Data.SqlTypes.SqlString data = this.SqlUserOrRole.Value;
                 // A null SqlUserOrRole reads as string.Empty, so a null and an empty name look the
                 // same to callers of this property.
-                return (data.IsNull ? ( string.Empty ) : (string) this.SqlUserOrRole.Value);
+                return (this.SqlUserOrRole.Value.IsNull ? ( string.Empty ) : (string) this.SqlUserOrRole.Value);
             }
             set {
                 this.SqlUserOrRole.Value = value;
@@ -177,10 +174,9 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("IsSqlRole")]
         public virtual bool IsSqlRole_Value {
             get {
-                System.Data.SqlTypes.SqlBoolean data = this.IsSqlRole.Value;
                 // A null IsSqlRole reads as false, which makes a null look the same as a stored
                 // false.
-                return (data.IsNull ? ( false ) : (bool) this.IsSqlRole.Value);
+                return (this.IsSqlRole.Value.IsNull ? ( false ) : (bool) this.IsSqlRole.Value);
             }
             set {
                 this.IsSqlRole.Value = value;
@@ -207,9 +203,8 @@ namespace NetSqlAzMan.Tdo.Entities {
         [global::System.ComponentModel.DisplayName("NetSqlAzManFixedServerRole")]
         public virtual byte NetSqlAzManFixedServerRole_Value {
             get {
-                System.Data.SqlTypes.SqlByte data = this.NetSqlAzManFixedServerRole.Value;
                 // A null NetSqlAzManFixedServerRole reads as 0.
-                return (data.IsNull ? ( (byte)0 ) : (byte) this.NetSqlAzManFixedServerRole.Value);
+                return (this.NetSqlAzManFixedServerRole.Value.IsNull ? ( (byte)0 ) : (byte) this.NetSqlAzManFixedServerRole.Value);
             }
             set {
                 this.NetSqlAzManFixedServerRole.Value = value;
